@@ -1,0 +1,39 @@
+namespace MelneRix.IXMERIO {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
+    public partial class CarrosserieGegevensExtended {
+        
+        private CarrosserieExtended[] carrosserieField;
+        
+        private string verwerkingsstatusField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Carrosserie")]
+        public CarrosserieExtended[] Carrosserie {
+            get {
+                return this.carrosserieField;
+            }
+            set {
+                this.carrosserieField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Verwerkingsstatus {
+            get {
+                return this.verwerkingsstatusField;
+            }
+            set {
+                this.verwerkingsstatusField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,1199 @@
+namespace MelneRix
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Windows.Forms;
+    using System.Xml.Serialization;
+    using Microsoft.Web.Services3.Security.Tokens;
+    using MelneRix.OKR;
+    using MelneRix.ROBBOLV28;
+    using BOL = MelneRix.ROBBOLV28.BOL;
+
+    /// <summary>
+    /// A fixed COM GUID with no class interface, so COM clients bind through IROBBOLInterface.
+    /// Changing the GUID breaks existing registrations.
+    /// </summary>
+    [System.Runtime.InteropServices.Guid("EC92EC56-6DF9-41d9-BC73-158C5B789A76")]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public class ROBBOLInterface : BaseInterface, IROBBOLInterface
+    {
+        List<ROBBOLContrBandAntwNAV> BandList;
+        List<ROBBOLopvragenBandAntwNAV> TyreList;
+        
+        List<aanvragenWOOpdrachtActiviteit> ActiviteitList;
+        List<WOActiviteitenResponseClsNAV> ActiviteitResponseList;
+
+        List<aanvragenWOOpdrachtBandenBand> BandenList;
+        List<aanvragenWOOpdrachtBandWisselTeMonterenBand> TeMonterenBandList;
+        List<aanvragenWOOpdrachtBandWisselTeDemonterenBand> TeDemonterenBandList;
+
+        bool _UseTestService;
+        WOActiviteitenClsNAV _WOActiviteiten;
+
+        #region "Class stuff"
+        /// <summary>
+        /// All lists start empty, so the count methods return 0 before any call.
+        /// </summary>
+        public ROBBOLInterface()
+        {
+            BandList = new List<ROBBOLContrBandAntwNAV>();
+            TyreList = new List<ROBBOLopvragenBandAntwNAV>();
+            ActiviteitList = new List<aanvragenWOOpdrachtActiviteit>();
+            ActiviteitResponseList = new List<WOActiviteitenResponseClsNAV>();
+            BandenList = new List<aanvragenWOOpdrachtBandenBand>();
+            TeMonterenBandList = new List<aanvragenWOOpdrachtBandWisselTeMonterenBand>();
+            TeDemonterenBandList = new List<aanvragenWOOpdrachtBandWisselTeDemonterenBand>();
+        }
+        #endregion
+
+        #region "Webservices"
+        public ROBBOLActiviteitRequestNAV	        CreateActivityRequest()
+		{	
+			return new ROBBOLActiviteitRequestNAV();
+		}
+		
+		/// <summary>
+		/// On any failure this shows a message box and returns null, so callers must check for
+		/// null.
+		/// </summary>
+		public opvragenActiviteitenAntw    	GetActivity(ROBBOLActiviteitRequestNAV NAVvalue)
+        {
+            try
+            {
+                var mycls = new opvragenActiviteiten();
+
+                // Convert.ToUInt32 throws on negative or non-numeric input. That ends in the catch
+                // and returns null.
+                mycls.Gebruiker = Convert.ToUInt32(NAVvalue.Gebruiker);
+                mycls.VolgNummer = Convert.ToUInt32(NAVvalue.Volgnummer);
+
+                var bol = new BOL();
+                // The password is sent hashed in a WS-Security UsernameToken, so it never travels
+                // as plain text in the SOAP header.
+                UsernameToken userToken = new UsernameToken(NAVvalue.Username, NAVvalue.Password, PasswordOption.SendHashed);
+                bol.RequestSoapContext.Security.Tokens.Add(userToken);
+                if (NAVvalue.UseTestService)
+                {
+                    bol.Url = "https://services.stg.rob-net.nl/rob/1.0 ";
+                }
+                else
+                {
+                    bol.Url = "https://services.rob-net.nl/rob/1.0";
+                }
+                var response = new opvragenActiviteitenAntw();
+                response = bol.opvragenActiviteiten(mycls);
+
+                return response;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "ROBBOL Webservice melding");
+                return null;
+            }
+        }
+
+        public ROBBOLTabelwaardenRequest          CreateTabelwaardenRequest()
+        {
+            return new ROBBOLTabelwaardenRequest();
+        }
+
+        /// <summary>
+        /// Returns true only when the call completed. The returned code table values are not passed
+        /// on to the caller.
+        /// </summary>
+        public bool GetTabelwaarden(ROBBOLTabelwaardenRequest NAVvalue)
+        {
+            try
+            {
+                var mycls = new opvragenTabelwaarden();
+                var response = new opvragenTabelwaardenAntw();
+                mycls.Gebruiker = Convert.ToUInt32(NAVvalue.Gebruiker);
+                mycls.VolgNummer = Convert.ToUInt32(NAVvalue.Volgnummer);
+
+                var bol = new BOL();
+
+                // Forces TLS 1.2 for every later connection in the process, because
+                // ServicePointManager settings are global.
+                System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
+
+                var userToken = new UsernameToken(NAVvalue.Username,NAVvalue.Password, PasswordOption.SendHashed);
+                bol.RequestSoapContext.Security.Tokens.Add(userToken);
+
+                if (NAVvalue.UseTestService)
+                {
+                    bol.Url = "https://services.stg.rob-net.nl/rob/1.0";
+                }
+                else
+                {
+                    bol.Url = "https://services.rob-net.nl/rob/1.0";
+                }
+                response = bol.opvragenTabelwaarden(mycls);
+
+                return true ;
+            }
+
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "ROBBOL Webservice melding");
+                return false;
+            }
+        }
+  
+        public ROBBOLOpvrContrRequest		    OpvragenContractRequest()
+		{	
+			return new ROBBOLOpvrContrRequest();
+		}
+
+        public ROBBOLOpvrContrNAVResponse		OpvragenContractWS(ROBBOLOpvrContrRequest NAVvalue)
+		{
+		    // The response object is created before the try so that a failure still returns it,
+		    // with whatever fields were filled before the exception, never null.
+		    var v = new ROBBOLOpvrContrNAVResponse ();
+		    try
+		    {
+		        var mc = new opvragenContract();
+                mc.Gebruiker = Convert.ToUInt32(NAVvalue.Gebruiker);
+                mc.Kenteken = NAVvalue.Kenteken;
+
+                var bol = new BOL();
+                System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
+
+                var userToken = new UsernameToken(NAVvalue.Username, NAVvalue.Password, PasswordOption.SendHashed);
+                bol.RequestSoapContext.Security.Tokens.Add(userToken);
+                if (NAVvalue.UseTestService)
+                {
+                    bol.Url = "https://services.stg.rob-net.nl/rob/1.0";
+                }
+                else
+                {
+                    bol.Url = "https://services.rob-net.nl/rob/1.0";
+                }
+
+                var response = new opvragenContractAntw();
+                response = bol.opvragenContract(mc);
+
+                // response.Contract is read without a null check. If it is missing, the resulting
+                // exception is caught and the partly filled v is returned.
+                v.AllSeasonVerplicht = response.Contract.AllSeasonVerplicht ;
+                v.AllSeasonVerplichtSpecified = response.Contract.AllSeasonVerplichtSpecified;
+                v.BandenAanvraagToegestaan = response.Contract.BandenAanvraagToegestaan ;
+                v.BandenAanvraagToegestaanSpec = response.Contract.BandenAanvraagToegestaanSpecified;
+                v.BandenInLeaseContract = response.Contract.BandenInLeaseContract ;
+                v.BandenInLeaseContractSpecified  = response.Contract.BandenInLeaseContractSpecified ;
+                v.BandenVoertuigSoort = Convert.ToString(response.Contract.BandenVoertuigSoort);
+                v.BandenWisselAanvraagToegestaan = response.Contract.BandenWisselAanvraagToegestaan ;
+                v.BandenWisselAanvrToegSpecified = response.Contract.BandenWisselAanvraagToegestaanSpecified ;
+                v.BrandstofCode = response.Contract.BrandstofCode ;
+                v.BrengKostenToestaan = response.Contract.BrengKostenToestaan ;
+                v.BrengKostenToestaanSpecified = response.Contract.BrengKostenToestaanSpecified ;
+                v.CodeLaatsteOnderhoudsBeurt = response.Contract.CodeLaatsteOnderhoudsBeurt ;
+                v.CodeSubLeasemaatschappij = response.Contract.CodeSubLeasemaatschappij ;
+                v.DatumEindeContract = response.Contract.DatumEindeContract ;
+                v.DatumLaatsteOnderhoudsBeurt = response.Contract.DatumLaatsteOnderhoudsBeurt ;
+                v.DatumVolgendeAPK = response.Contract.DatumVolgendeAPK ;
+                v.DatumVolgendeAPKSpecified = response.Contract.DatumVolgendeAPKSpecified ;
+                v.EersteUitgifteDatum = response.Contract.EersteUitgifteDatum ;
+                v.GebruikteBandenToestaan = response.Contract.GebruikteBandenToestaan ;
+                v.GebruikteBandenToestSpecified = response.Contract.GebruikteBandenToestaanSpecified ;
+                v.HaalKostenToestaan = response.Contract.HaalKostenToestaan ;
+                v.HaalKostenToestaanSpecified = response.Contract.HaalKostenToestaanSpecified ;
+                v.HandlingAftankKostenToestaan = response.Contract.HandlingAftankKostenToestaan ;
+                v.HandlingAftankKostToestSpec = response.Contract.HandlingAftankKostenToestaanSpecified ;
+                v.HuidigBandenCategorie = Convert.ToString(response.Contract.HuidigBandenCategorie);
+                v.HuidigBandenCatSpecified = response.Contract.HuidigBandenCategorieSpecified ;
+                v.HuidigBandSeizoensIndi = Convert.ToString(response.Contract.HuidigBandSeizoensIndi);
+                v.HuidigBandSeizoensIndiSpec = response.Contract.HuidigBandSeizoensIndiSpecified ;
+                v.HuurKlasse = response.Contract.HuurKlasse ;
+                v.InformatieLeaseContract = response.Contract.InformatieLeaseContract ;
+                v.Kenteken = response.Contract.Kenteken ;
+                v.KilometersEindeLeaseContract = Convert.ToString(response.Contract.KilometersEindeLeaseContract);
+                v.MaxAantalWinterbanden = Convert.ToString(response.Contract.MaxAantalWinterbanden);
+                v.Merk = response.Contract.Merk ;
+                v.Model = response.Contract.Model ;
+                v.NaamLeasemaatschappij = response.Contract.NaamLeasemaatschappij ;
+                v.NummerLeasemaatschappij = Convert.ToString(response.Contract.NummerLeasemaatschappij);
+                v.ObjectOmschrijving = response.Contract.ObjectOmschrijving ;
+                v.ObjectType = response.Contract.ObjectType ;
+                v.OnderhoudInLeaseContractToeg = response.Contract.OnderhoudInLeaseContractToegestaan ;
+                v.OnderhoudInLeaseContrToegSpec = response.Contract.OnderhoudInLeaseContractToegestaanSpecified ;
+                v.OpmerkingenBetreffendeVV = response.Contract.OpmerkingenBetreffendeVervangendVervoer ;
+                v.ROFBandenVerplicht = response.Contract.ROFBandenVerplicht ;
+                v.ROFBandenVerplichtSpecified = response.Contract.ROFBandenVerplichtSpecified ;
+                v.StikstofToestaan = response.Contract.StikstofToestaan ;
+                v.StikstofToestaanSpecified = response.Contract.StikstofToestaanSpecified ;
+                v.UurtariefHoog = Convert.ToString(response.Contract.UurtariefHoog);
+                v.UurtariefLaag = Convert.ToString(response.Contract.UurtariefLaag);
+                v.UurtariefStandaard = Convert.ToString(response.Contract.UurtariefStandaard);
+                v.VVToegestaan = response.Contract.VervangendVervoerToegestaan ;
+                v.VVToegestaanSpecified = response.Contract.VervangendVervoerToegestaanSpecified ;
+                v.WinterbandenInContract = response.Contract.WinterbandenInContract ;
+                v.WinterbandenInContractSpec = response.Contract.WinterbandenInContractSpecified ;
+
+                // Tyres from the contract are appended to BandList. It is never cleared here, so
+                // repeated calls on the same instance add to earlier results. Read them with
+                // GetBandenCount and GetBanden.
+                if (response.Band != null)
+                { 
+                   
+                    foreach(var result in response.Band)
+                    {
+                        var vbl = new ROBBOLContrBandAntwNAV();
+		                vbl.As                      = Convert.ToString(result.As) ;
+		                vbl.BACCode                 = result.BACCode ;
+		                vbl.BandBreedte             = Convert.ToString(result.BandBreedte) ;
+		                vbl.BandenCategorie         = Convert.ToString(result.BandenCategorie) ;
+		                vbl.BandMerkCode            = result.BandMerkCode ;
+		                vbl.BandSeizoensIndi        = Convert.ToString(result.BandSeizoensIndi) ;
+		                vbl.EANCode                 = result.EANCode ;
+		                vbl.LoadIndex               = Convert.ToString(result.LoadIndex) ;
+		                vbl.LoadIndexSpecified      = result.LoadIndexSpecified ;
+		                vbl.ModelTypeProfielAanduiding = result.ModelTypeProfielAanduiding ;
+		                vbl.SnelheidsIndicatieBand  = result.SnelheidsIndicatieBand ;
+		                vbl.TypeVolgnummer          = Convert.ToString(result.TypeVolgnummer) ;
+		                vbl.VelgDiameter            = Convert.ToString(result.VelgDiameter) ;
+		                vbl.VerhoudingBreedteHoogte = Convert.ToString(result.VerhoudingBreedteHoogte) ;
+
+                        BandList.Add(vbl);
+                    }
+                }
+                return v;
+            }
+
+            catch (Exception )
+            {
+                return v;
+            }
+		}
+		
+        public int GetBandenCount()
+        {
+            try
+            {
+                return BandList.Count;
+            }
+            catch
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// No range check: an index outside 0..GetBandenCount()-1 throws
+        /// ArgumentOutOfRangeException.
+        /// </summary>
+        public ROBBOLContrBandAntwNAV GetBanden(int i)
+        {
+            return BandList[i];
+        }
+
+		public ROBBOLopvragenBandNAV        opvragenBandNAV()
+		{	
+			return new ROBBOLopvragenBandNAV();
+		}
+
+        public void		    opvragenBandenWS(ROBBOLopvragenBandNAV NAVvalue)
+		{
+            try
+            {
+                var response = new opvragenBand();
+                // This 500-element array is replaced by the service result below. Its size does
+                // not limit how many tyres are read.
+                var bo = new opvragenBandAntwBandenSpecificatie[500];
+                var TyreItem = new ROBBOLopvragenBandAntwNAV();
+                response.Gebruiker = Convert.ToUInt32(NAVvalue.Gebruiker);
+                response.BandenSpecificatie = new opvragenBandBandenSpecificatie();
+                response.BandenSpecificatie.BandBreedte = Convert.ToUInt32(NAVvalue.SpecBandBreedte);
+                response.BandenSpecificatie.BandMerkCode = NAVvalue.SpecBandMerkCode;
+                response.BandenSpecificatie.VelgDiameter = Convert.ToUInt32(NAVvalue.SpecVelgDiameter);
+                response.BandenSpecificatie.VerhoudingBreedteHoogte = Convert.ToUInt32(NAVvalue.SpecVerhoudingBreedteHoogte);
+
+                var bol = new BOL();
+
+                System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
+
+                var userToken = new UsernameToken(NAVvalue.Username, NAVvalue.Password, PasswordOption.SendHashed);
+                bol.RequestSoapContext.Security.Tokens.Add(userToken);
+                if (NAVvalue.UseTestService)
+                {
+                    bol.Url = "https://services.stg.rob-net.nl/rob/1.0";
+                }
+                else
+                {
+                    bol.Url = "https://services.rob-net.nl/rob/1.0";
+                }
+                bo = bol.opvragenBand(response);
+
+                // Results are appended to TyreList without clearing it. Read them with
+                // GetTyreCount and GetTyre.
+                if (bo != null)
+                {
+                    foreach (var items in bo)
+                    {
+                        var bobe = new ROBBOLopvragenBandAntwNAV();
+                        bobe.BACCode = items.BACCode;
+                        bobe.BandBreedte = Convert.ToString(items.BandBreedte);
+                        bobe.BandenCategorie = Convert.ToString(items.BandenCategorie);
+                        bobe.BandenCategorieSpecified = items.BandenCategorieSpecified;
+                        bobe.BandMerkCode = items.BandMerkCode;
+                        bobe.BandOmschrijving = items.BandOmschrijving;
+                        bobe.BandSeizoensIndi = Convert.ToString(items.BandSeizoensIndi);
+                        bobe.BandSeizoensIndiSpecified = items.BandSeizoensIndiSpecified;
+                        bobe.EANCode = items.EANCode;
+                        bobe.LabelGeluidsProd = Convert.ToString(items.LabelGeluidsProd);
+                        bobe.LabelGeluidsProdSpecified = items.LabelGeluidsProdSpecified;
+                        bobe.LoadIndex = Convert.ToString(items.LoadIndex);
+                        bobe.LoadIndexSpecified = items.LoadIndexSpecified;
+                        bobe.ModelTypeProfielAanduiding = items.ModelTypeProfielAanduiding;
+                        bobe.SnelheidsIndicatieBand = items.SnelheidsIndicatieBand;
+                        bobe.TypeVolgnummer = Convert.ToString(items.TypeVolgnummer);
+                        bobe.VelgDiameter = Convert.ToString(items.VelgDiameter);
+                        bobe.VerhoudingBreedteHoogte = Convert.ToString(items.VerhoudingBreedteHoogte);
+                        bobe.BandStatus = Convert.ToString(items.BandStatus);
+                        TyreList.Add(bobe);
+                    }
+                }
+            }
+
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message + " " + ex.InnerException, "ROBBOL Webservice melding");
+            } 
+		}
+
+        public int GetTyreCount()
+        {
+            try
+            {
+                return TyreList.Count;
+            }
+            catch
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// No range check: an index outside 0..GetTyreCount()-1 throws.
+        /// </summary>
+        public ROBBOLopvragenBandAntwNAV GetTyre(int i)
+        {
+            return TyreList[i];
+        }
+
+        /// <summary>
+        /// Stored on the instance only. Each web service call takes its test flag from its own
+        /// request object instead.
+        /// </summary>
+        public bool UseTestService
+        {
+            get
+            {
+                return _UseTestService;
+            }
+
+            set
+            {
+                _UseTestService = value;
+            }
+
+        }
+
+        /// <summary>
+        /// Always returns a one-element array wrapping the same lazily created instance, so changes
+        /// made through it persist between reads.
+        /// </summary>
+        public WOActiviteitenClsNAV[] WOActiviteiten
+        {
+            get
+            {
+                if (_WOActiviteiten == null)
+                {
+                    _WOActiviteiten = new WOActiviteitenClsNAV();
+                }
+                return new WOActiviteitenClsNAV[] { _WOActiviteiten };
+            }
+        }
+
+        public WOClsNAV CreateWOClsNAV()
+        {
+            return new WOClsNAV();
+        }
+
+        /// <summary>
+        /// Builds a work order from the client values plus everything queued with AddActiviteit,
+        /// AddBanden, AddTeMonterenBanden and AddTeDemonterenBanden. It sends the order and maps
+        /// the reply back. Any exception shows a message box and returns null. The queued lists are
+        /// not emptied after sending.
+        /// </summary>
+        public WOClsNAVAntw AanvragenWO(WOClsNAV WOClsNAVvalue)
+        {
+            try
+            {
+                var WoClass = new aanvragenWO();
+                var WoResult = new aanvragenWOAntw();
+                var NavResponse = new WOClsNAVAntw();
+
+                aanvragenWOOpdracht Ao = new aanvragenWOOpdracht();
+                WoClass.Opdracht = Ao;
+
+                // This 40-slot placeholder is used only when ActiviteitList is empty. Otherwise it
+                // is replaced further down by the list's contents.
+                var Ao1 = new aanvragenWOOpdrachtActiviteit[40];
+                WoClass.Opdracht.Items = Ao1;
+
+                // The Banden and BandWissel containers are created only when their lists have
+                // entries. Later steps that fill them check the same counts.
+                if (BandenList.Count > 0)
+                {
+                    var Ao2 = new aanvragenWOOpdrachtBanden();
+                    WoClass.Opdracht.Banden = Ao2;
+
+                    var Ao3 = new aanvragenWOOpdrachtBandenBand[25];
+                    WoClass.Opdracht.Banden.Band = Ao3;
+                }
+
+                if (TeMonterenBandList.Count > 0)
+                {
+                    var Ao4 = new aanvragenWOOpdrachtBandWissel();
+                    WoClass.Opdracht.BandWissel = Ao4;
+                }
+                
+
+                var Ao5 = new aanvragenWOOpdrachtUrenOfKilometerTeller();
+                WoClass.Opdracht.UrenOfKilometerTeller = Ao5;
+
+                var Ao6 = new OpdrachtIdentificatie();
+                WoClass.Opdracht.OpdrachtIdentificatie = Ao6;
+
+                var Ao7 = new SoftwarePakket();
+                WoClass.Opdracht.SoftwarePakket = Ao7;
+
+                var bol = new BOL();
+
+                var userToken = new UsernameToken(WOClsNAVvalue.Username, WOClsNAVvalue.Password, PasswordOption.SendHashed);
+                bol.RequestSoapContext.Security.Tokens.Add(userToken);
+                if (WOClsNAVvalue.UseTestService)
+                {
+                    bol.Url = "https://services.stg.rob-net.nl/rob/1.0";
+                }
+                else
+                {
+                    bol.Url = "https://services.rob-net.nl/rob/1.0";
+                }
+
+                uint leasemaat;
+                leasemaat = Convert.ToUInt32(WOClsNAVvalue.NummerLeasemaatschappij);
+
+                uint opdracht;
+                opdracht = Convert.ToUInt32(WOClsNAVvalue.OpdrachtNummer);
+
+                // The order here must match ItemChoices below: first the lease company number,
+                // then the order number.
+                var ItemArray = new object[] {leasemaat, opdracht};
+
+                var ItemChoices = new ItemsChoiceType[]
+                {
+                    ItemsChoiceType.NummerLeasemaatschappij,
+                    ItemsChoiceType.OpdrachtNummer
+                };
+
+                var OIdentificatie = new OpdrachtIdentificatie();
+                OIdentificatie.Items = ItemArray;
+                OIdentificatie.ItemsElementName = ItemChoices;
+                // The identification is sent as an XML choice: Items and ItemsElementName are
+                // parallel arrays, so element i of ItemChoices names element i of ItemArray. Both
+                // must keep the same length and order.
+                WoClass.Opdracht.OpdrachtIdentificatie.Items = ItemArray;
+                WoClass.Opdracht.OpdrachtIdentificatie.ItemsElementName = ItemChoices;
+
+                WoClass.Opdracht.NummerLeverancier = Convert.ToUInt32(WOClsNAVvalue.NummerLeverancier);
+                WoClass.Opdracht.VestigingsID = WOClsNAVvalue.VestigingsID;
+
+                WoClass.Opdracht.SoftwarePakket.PakketLeverancier = "ELNONOR Nederland BV";
+                WoClass.Opdracht.SoftwarePakket.PakketNaam = "MYENGINE DMS";
+                WoClass.Opdracht.SoftwarePakket.PakketVersie = "7.1";
+
+                WoClass.Opdracht.ContactPersoonLeverancier = WOClsNAVvalue.ContactPersoonLeverancier;
+
+
+                DateTime Dstart;
+                // The start date is formatted as day/month/year and then parsed with the current
+                // culture. On a month-first culture, day and month swap, or parsing throws when
+                // the day is above 12.
+                var tim = string.Format("{0:d/M/yyyy}", WOClsNAVvalue.DatumStartReparatie);
+                Dstart = Convert.ToDateTime(tim);
+
+                WoClass.Opdracht.DatumStartReparatie = Dstart;
+                WoClass.Opdracht.DuurReparatie = Convert.ToUInt32(WOClsNAVvalue.DuurReparatie);
+                WoClass.Opdracht.Kenteken = WOClsNAVvalue.Kenteken;
+                WoClass.Opdracht.MeldCode = Convert.ToUInt32(WOClsNAVvalue.MeldCode);
+                WoClass.Opdracht.TelefoonNummerLeverancier = WOClsNAVvalue.TelefoonNummerLeverancier;
+                WoClass.Opdracht.ValutaCode = ValutaCode.EUR;
+                WoClass.Opdracht.WerkBonNummer = WOClsNAVvalue.WerkbonNummer;
+                WoClass.Opdracht.UrenOfKilometerTeller.KilometerStandSpecified = true;
+                WoClass.Opdracht.UrenOfKilometerTeller.KilometerStand = Convert.ToUInt32(WOClsNAVvalue.KMstand);
+                WoClass.Opdracht.EmailAdresLeverancier = WOClsNAVvalue.EmailAdresLeverancier;
+                WoClass.Opdracht.OpdrachtVervallen = WOClsNAVvalue.OpdrachtVervallen;
+                // Enum.Parse throws on a null, empty or unknown name. That lands in the catch
+                // below, which shows a message box and returns null.
+                WoClass.Opdracht.RedenNietFactureren =
+                    (RedenNietFactureren)
+                        Enum.Parse(typeof(RedenNietFactureren), WOClsNAVvalue.RedenNietFactureren);
+                WoClass.Opdracht.VrijeTekstLeverancier = WOClsNAVvalue.VrijeTekstLeverancier;
+                WoClass.Opdracht.RedenNietFacturerenSpecified = WOClsNAVvalue.RedenNietFacturerenSpecified;
+                WoClass.Opdracht.OpdrachtVervallenSpecified = WOClsNAVvalue.OpdrachtVervallenSpecified;
+
+                WoClass.Opdracht.GebruikteCodering = Codering.ROB;
+
+                // When no activities were added, Items stays the 40-slot array created above, with
+                // every slot null.
+                if (ActiviteitList.Count > 0)
+                {
+                    WoClass.Opdracht.Items = ActiviteitList.ToArray();
+                }
+
+                if (BandenList.Count > 0)
+                {
+                    WoClass.Opdracht.Banden.Band = BandenList.ToArray();
+                }
+
+                // A spare-tyre block is added when any of these three inputs is set. Writing it
+                // goes through Opdracht.Banden, which is only created above when BandenList is not
+                // empty.
+                if (!string.IsNullOrEmpty(WOClsNAVvalue.AantalIngenomenBanden) ||
+                    WOClsNAVvalue.ReserveBandIsNoodband || WOClsNAVvalue.ReserveWielInzetbaar)
+                {
+                    var reserveBandItem = new aanvragenWOOpdrachtBandenReserveBand();
+                    WoClass.Opdracht.Banden.ReserveBand = reserveBandItem;
+
+                    WoClass.Opdracht.Banden.ReserveBand.AantalIngenomenBanden =
+                        Convert.ToUInt32(WOClsNAVvalue.AantalIngenomenBanden);
+                    WoClass.Opdracht.Banden.ReserveBand.AantalIngenomenBandenSpecified = true;
+                    WoClass.Opdracht.Banden.ReserveBand.ReserveBandIsNoodBand = WOClsNAVvalue.ReserveBandIsNoodband;
+                    WoClass.Opdracht.Banden.ReserveBand.ReserveWielInzetbaar = WOClsNAVvalue.ReserveWielInzetbaar;
+                }
+
+                // TeDemonterenBandList is sent only inside this block, so tyres to remove are
+                // submitted only when at least one tyre to mount was added.
+                if (TeMonterenBandList.Count > 0)
+                {
+                    WoClass.Opdracht.BandWissel.EersteAanschaf = WOClsNAVvalue.EersteAanschaf;
+                    WoClass.Opdracht.BandWissel.GebruikteSetMonteren = WOClsNAVvalue.GebruikteSetMonteren;
+                    WoClass.Opdracht.BandWissel.MontageOpVelg = WOClsNAVvalue.MontageOpVelg;
+                    WoClass.Opdracht.BandWissel.SeizoensIndiTeMonterenBand =
+                        (SeizoensIndiTeMonterenBand)
+                            Enum.Parse(typeof(SeizoensIndiTeMonterenBand), WOClsNAVvalue.SeizoensIndiTeMonterenBand);
+                    WoClass.Opdracht.BandWissel.TeMonterenBand = TeMonterenBandList.ToArray();
+                    WoClass.Opdracht.BandWissel.TeDemonterenBand = TeDemonterenBandList.ToArray();
+                }
+
+                WoResult = bol.aanvragenWO(WoClass);
+
+                NavResponse.DatumOpdracht = WoResult.Opdracht.DatumOpdracht;
+                NavResponse.FactuurStatusFactuur = Convert.ToString(WoResult.Opdracht.FactuurStatusFactuur);
+                NavResponse.FactuurStatusFactuurSpecified = WoResult.Opdracht.FactuurStatusFactuurSpecified;
+                NavResponse.FactuurStatusWerkOpdracht = Convert.ToString(WoResult.Opdracht.FactuurStatusWerkOpdracht);
+                NavResponse.FactuurStatusWerkOpdrachtSpec =
+                    WoResult.Opdracht.FactuurStatusWerkOpdrachtSpecified;
+                NavResponse.GekoppeldeFacturen = Convert.ToString(WoResult.Opdracht.GekoppeldeFacturen);
+                NavResponse.Kenteken = WoResult.Opdracht.Kenteken;
+                NavResponse.NummerLeverancier = Convert.ToString(WoResult.Opdracht.NummerLeverancier);
+                NavResponse.Opdrachtnummer = Convert.ToString(WoResult.Opdracht.OpdrachtNummer);
+                NavResponse.ReactieDatum = WoResult.Opdracht.ReactieDatum;
+                NavResponse.ReactieDatumSpecified = WoResult.Opdracht.ReactieDatumSpecified;
+                NavResponse.ReactieTijd = WoResult.Opdracht.ReactieTijd;
+                NavResponse.ReactieTijdSpecified = WoResult.Opdracht.ReactieTijdSpecified;
+                NavResponse.RedenSignaal = WoResult.Opdracht.RedenSignaal;
+                NavResponse.ReedsGefactBedragExBtw = Convert.ToString(WoResult.Opdracht.ReedsGefactureerdBedragExBtw);
+                NavResponse.ReedsGefactBedragExBtwSp = WoResult.Opdracht.ReedsGefactureerdBedragExBtwSpecified;
+                NavResponse.StatusOpdrachtLeverancier = Convert.ToString(WoResult.Opdracht.StatusOpdrachtLeverancier);
+                NavResponse.StatusOpdrachtLeverancierSpec =
+                    WoResult.Opdracht.StatusOpdrachtLeverancierSpecified;
+                NavResponse.TijdOpdracht = WoResult.Opdracht.TijdOpdracht;
+                NavResponse.TotaalBedragOpdracht = Convert.ToString(WoResult.Opdracht.TotaalBedragOpdracht);
+                NavResponse.TotBedragOpdrNietAkkoord =
+                    Convert.ToString(WoResult.Opdracht.TotaalBedragOpdrachtNietAkkoord);
+                NavResponse.TotBedragOpdrachtNietAkkSpec =
+                    WoResult.Opdracht.TotaalBedragOpdrachtNietAkkoordSpecified;
+                NavResponse.TotaalBedragOpdrachtSpecified = WoResult.Opdracht.TotaalBedragOpdrachtSpecified;
+                NavResponse.ValutaCode = Convert.ToString(ValutaCode.EUR);
+                NavResponse.ValutaCodeSpecified = WoResult.Opdracht.ValutaCodeSpecified;
+                NavResponse.VerzendDatum = WoResult.Opdracht.VerzendDatum;
+                NavResponse.VerzendDatumSpecified = WoResult.Opdracht.VerzendDatumSpecified;
+                NavResponse.VerzendTijd = WoResult.Opdracht.VerzendTijd;
+                NavResponse.VerzendTijdSpecified = WoResult.Opdracht.VerzendTijdSpecified;
+                NavResponse.VrijeTekstLeasemaatschappij = WoResult.Opdracht.VrijeTekstLeasemaatschappij;
+                NavResponse.WerkBonNummer = WoResult.Opdracht.WerkBonNummer;
+                NavResponse.WerkOpdrachtFactureerbaar =
+                    WoResult.Opdracht.WerkOpdrachtFactureerbaar;
+                NavResponse.WerkOpdrachtFactureerbaarSpec =
+                    WoResult.Opdracht.WerkOpdrachtFactureerbaarSpecified;
+                NavResponse.WerkOpdrachtGewijzigdNaFactuur =
+                    Convert.ToString(WoResult.Opdracht.WerkOpdrachtGewijzigdNaFactuur);
+
+
+                // Each returned activity is appended to ActiviteitResponseList. The list is never
+                // cleared in this class, so results from earlier calls on the same instance stay
+                // in front of these.
+                if (WoResult.Opdracht.Items != null)
+                {
+                    foreach (OpdrachtOpdrachtActiviteit containingitem in WoResult.Opdracht.Items)
+                    {
+                        var bullshit = new WOActiviteitenResponseClsNAV();
+                        bullshit.Activiteit = containingitem.Activiteit;
+                        bullshit.BackOfficeActIdent = containingitem.BackOfficeActiviteitIdentificatie;
+                        bullshit.BedragActiviteit = Convert.ToString(containingitem.BedragActiviteit);
+                        bullshit.BedragActiviteitSpecified = containingitem.BedragActiviteitSpecified;
+                        // Only the first rejection code per activity is kept. Indexing assumes the
+                        // array has at least one element.
+                        bullshit.RedenAfwijzingCodeLev = containingitem.RedenAfwijzingCodeLev[0];
+                        bullshit.StatusActiviteit = Convert.ToString(containingitem.StatusActiviteit);
+
+                        ActiviteitResponseList.Add(bullshit);
+                    }
+                }
+
+                return NavResponse;
+
+            }
+
+            catch (Exception bol)
+            {
+                MessageBox.Show(bol.Message, "ROBBOL Webservice melding");
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Converts one client activity into a request item and queues it for the next AanvragenWO
+        /// call. The item is queued only if every conversion succeeds. Exceptions are not caught
+        /// here, so they reach the caller.
+        /// </summary>
+        public void AddActiviteit(WOActiviteitenClsNAV NewAct)
+        {
+            var Actlist = new aanvragenWOOpdrachtActiviteit();
+            Actlist.Activiteit = NewAct.Activiteit;
+
+            // Bewerking and DefectCode are left at their enum defaults when the input is empty.
+            // Otherwise an unknown name throws.
+            if (!string.IsNullOrEmpty(NewAct.Bewerking))
+            {
+                Actlist.Bewerking = (Bewerking) Enum.Parse(typeof(Bewerking), NewAct.Bewerking);
+            }
+
+            if (!string.IsNullOrEmpty(NewAct.DefectCode))
+            {
+                Actlist.DefectCode = (DefectCode) Enum.Parse(typeof(DefectCode), NewAct.DefectCode);
+            }
+
+            Actlist.AantalOnderdelen = Convert.ToUInt32(NewAct.AantalOnderdelen);
+            Actlist.BackOfficeActiviteitIdentificatie = NewAct.BackOfficeActIdent;
+            Actlist.BedragActiviteit = Convert.ToDecimal(NewAct.BedragActiviteit);
+            Actlist.BedragActiviteitSpecified = NewAct.BedragActiviteitSpecified;
+            Actlist.KilometerStandNieuweTeller = Convert.ToUInt32(NewAct.KilometerstandNieuweTeller);
+
+            // The Specified flag is set together with the value, so the element is sent only when
+            // a position was supplied.
+            if (!string.IsNullOrEmpty(NewAct.PlaatsAanduiding1))
+            {
+                Actlist.PlaatsAanduiding1 =
+                    (PlaatsAanduiding1) Enum.Parse(typeof(PlaatsAanduiding1), NewAct.PlaatsAanduiding1);
+                Actlist.PlaatsAanduiding1Specified = true;
+            }
+            if (!string.IsNullOrEmpty(NewAct.PlaatsAanduiding2))
+            {
+                Actlist.PlaatsAanduiding2 =
+                    (PlaatsAanduiding2) Enum.Parse(typeof(PlaatsAanduiding2), NewAct.PlaatsAanduiding2);
+                Actlist.PlaatsAanduiding2Specified = true;
+            }
+            ActiviteitList.Add(Actlist);
+        }
+
+        public int GetActiviteitenCount()
+        {
+            try
+            {
+                return ActiviteitResponseList.Count;
+            }
+            catch
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// No range check: an index outside 0..GetActiviteitenCount()-1 throws.
+        /// </summary>
+        public WOActiviteitenResponseClsNAV GetActiviteiten(int i)
+        {
+            return ActiviteitResponseList[i];
+        }
+
+        /// <summary>
+        /// Queues one tyre for the Banden block of the next AanvragenWO call. Every enum field is
+        /// parsed unconditionally, so each one must hold a valid name or the method throws before
+        /// anything is added.
+        /// </summary>
+        public void AddBanden(WOBandenClsNAV NewBand)
+        {
+            var BandenItem = new aanvragenWOOpdrachtBandenBand();
+
+            BandenItem.As = Convert.ToUInt32(NewBand.As);
+            BandenItem.BACCode = NewBand.BACCode;
+            BandenItem.BandBreedte = Convert.ToUInt32(NewBand.BandBreedte);
+            BandenItem.BandenCategorie =
+                (BandenCategorie) Enum.Parse(typeof(BandenCategorie), NewBand.BandenCategorie);
+            BandenItem.BandMerkCode = NewBand.BandMerkCode;
+            BandenItem.BandSeizoensIndi =
+                (BandSeizoensIndi) Enum.Parse(typeof(BandSeizoensIndi), NewBand.BandSeizoensIndi);
+            BandenItem.BewerkingBand = (BewerkingBand) Enum.Parse(typeof(BewerkingBand), NewBand.BewerkingBand);
+            BandenItem.DefectBand = (DefectBand) Enum.Parse(typeof(DefectBand), NewBand.DefectBand);
+            BandenItem.EANCode = NewBand.EANCode;
+            BandenItem.GarantieCoulanceBand =
+                (GarantieCoulanceBand) Enum.Parse(typeof(GarantieCoulanceBand), NewBand.GarantieCoulanceBand);
+            BandenItem.GebruikteBand = NewBand.GebruikteBand;
+            BandenItem.GebruikteBandSpecified = NewBand.GebruikteBandSpecified;
+            BandenItem.GebruikteBandVoorraadLM = NewBand.GebruikteBandVoorraadLM;
+            BandenItem.GebruikteBandVoorraadLMSpecified = NewBand.GebruikteBandVoorraadLMSpec;
+            BandenItem.LoadIndex = Convert.ToUInt32(NewBand.LoadIndex);
+            // LoadIndex is always marked as present, even when the converted value is 0.
+            BandenItem.LoadIndexSpecified = true;
+            BandenItem.ModelTypeProfielAanduiding = NewBand.ModelTypeProfielAanduiding;
+            BandenItem.PlaatsAanduidingBanden =
+                (PlaatsAanduidingBanden) Enum.Parse(typeof(PlaatsAanduidingBanden), NewBand.PlaatsAanduidingBanden);
+            BandenItem.PrijsBand = Convert.ToDecimal(NewBand.PrijsBand);
+            BandenItem.ProfielBand = Convert.ToDecimal(NewBand.ProfielBand);
+            BandenItem.SnelheidsIndicatieBand = NewBand.SnelheidsIndicatieBand;
+            BandenItem.TypeVolgnummer = Convert.ToUInt32(NewBand.TypeVolgnummer);
+            BandenItem.VelgDiameter = Convert.ToUInt32(NewBand.VelgDiameter);
+            BandenItem.VerhoudingBreedteHoogte = Convert.ToUInt32(NewBand.VerhoudingBreedteHoogte);
+
+            BandenList.Add(BandenItem);
+        }
+
+        /// <summary>
+        /// Queues one tyre to mount. It is only sent when AanvragenWO sees a non-empty
+        /// TeMonterenBandList.
+        /// </summary>
+        public void AddTeMonterenBanden(WOTeMonterenBandClsNAV NewTeMonterenBand)
+        {
+            var TeMonterenBandItem = new aanvragenWOOpdrachtBandWisselTeMonterenBand();
+
+            TeMonterenBandItem.As = Convert.ToUInt32(NewTeMonterenBand.As);
+            TeMonterenBandItem.BandBreedte = Convert.ToUInt32(NewTeMonterenBand.BandBreedte);
+            TeMonterenBandItem.BandenCategorie =
+                (BandenCategorie) Enum.Parse(typeof(BandenCategorie), NewTeMonterenBand.BandenCategorie);
+            TeMonterenBandItem.BandMerkCode = NewTeMonterenBand.BandMerkCode;
+            TeMonterenBandItem.BandSeizoensIndi =
+                (BandSeizoensIndi)Enum.Parse(typeof(BandSeizoensIndi), NewTeMonterenBand.BandSeizoensIndi);
+            TeMonterenBandItem.LoadIndex = Convert.ToUInt32(NewTeMonterenBand.LoadIndex);
+            TeMonterenBandItem.ModelTypeProfielAanduiding = NewTeMonterenBand.ModelTypeProfielAanduiding;
+            TeMonterenBandItem.PlaatsAanduidingBanden =
+                (PlaatsAanduidingBanden) Enum.Parse(typeof(PlaatsAanduidingBanden), NewTeMonterenBand.PlaatsAanduidingBanden);
+            // A direct cast is used here instead of Convert, so a null or non-numeric input would
+            // fail differently from the other fields.
+            TeMonterenBandItem.PrijsBand = (decimal)NewTeMonterenBand.PrijsBand;
+            TeMonterenBandItem.ProfielGemonteerdeBand = (decimal)NewTeMonterenBand.ProfielGemonteerdeBand;
+            TeMonterenBandItem.ProfielGemonteerdeBandSpecified = NewTeMonterenBand.ProfielGemonteerdeBandSpec;
+            TeMonterenBandItem.SnelheidsIndicatieBand = NewTeMonterenBand.SnelheidsIndicatieBand;
+            TeMonterenBandItem.TypeVolgnummer = Convert.ToUInt32(NewTeMonterenBand.TypeVolgnummer);
+            TeMonterenBandItem.VelgDiameter = Convert.ToUInt32(NewTeMonterenBand.VelgDiameter);
+            TeMonterenBandItem.VerhoudingBreedteHoogte = Convert.ToUInt32(NewTeMonterenBand.VerhoudingBreedteHoogte);
+
+            TeMonterenBandList.Add(TeMonterenBandItem);
+
+        }
+
+        /// <summary>
+        /// Queues one tyre to remove. It is sent only together with tyres to mount (see
+        /// AanvragenWO).
+        /// </summary>
+        public void AddTeDemonterenBanden(WOTeDemonterenBandClsNAV NewTeDemonterenBand)
+        {
+            var TeDemonterenBandItem = new aanvragenWOOpdrachtBandWisselTeDemonterenBand();
+
+            TeDemonterenBandItem.As= Convert.ToUInt32(NewTeDemonterenBand.As);
+            TeDemonterenBandItem.BandBreedte = Convert.ToUInt32(NewTeDemonterenBand.BandBreedte);
+            TeDemonterenBandItem.BandenCategorie =
+                (BandenCategorie)Enum.Parse(typeof(BandenCategorie), NewTeDemonterenBand.BandenCategorie);
+            TeDemonterenBandItem.BandMerkCode = NewTeDemonterenBand.BandMerkCode;
+            TeDemonterenBandItem.BandSeizoensIndi =
+                (BandSeizoensIndi)Enum.Parse(typeof(BandSeizoensIndi), NewTeDemonterenBand.BandSeizoensIndi);
+            TeDemonterenBandItem.LoadIndex = Convert.ToUInt32(NewTeDemonterenBand.LoadIndex);
+            TeDemonterenBandItem.PlaatsAanduidingBanden =
+                (PlaatsAanduidingBanden)Enum.Parse(typeof(PlaatsAanduidingBanden), NewTeDemonterenBand.PlaatsAanduidingBanden);
+            TeDemonterenBandItem.ProfielGedemonteerdeBand = (decimal)NewTeDemonterenBand.ProfielGedemonteerdeBand;
+            TeDemonterenBandItem.ProfielGedemonteerdeBandSpecified = NewTeDemonterenBand.ProfielGedemonteerdeBandSpec;
+            TeDemonterenBandItem.SnelheidsIndicatieBand = NewTeDemonterenBand.SnelheidsIndicatieBand;
+            TeDemonterenBandItem.VelgDiameter = Convert.ToUInt32(NewTeDemonterenBand.VelgDiameter);
+            TeDemonterenBandItem.VerhoudingBreedteHoogte = Convert.ToUInt32(NewTeDemonterenBand.VerhoudingBreedteHoogte);
+
+            TeDemonterenBandList.Add(TeDemonterenBandItem);
+
+        }
+
+        /// <summary>
+        /// Sends a replacement-vehicle request. Only activity fields from the reply are copied into
+        /// the shared WOClsNAVAntw type. Failures show a message box and return null.
+        /// </summary>
+        public WOClsNAVAntw AanvragenVV(AanvragenVVNav AanvraagVVNav)
+        {
+            try
+            {
+                var VervangendVervoerService = new aanvragenVV();
+                var VervangendVervoerServiceResult = new aanvragenVVAntw();
+                var NavResponse = new WOClsNAVAntw();
+
+
+                var bol = new BOL();
+                System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
+               
+                var userToken = new UsernameToken(AanvraagVVNav.username, AanvraagVVNav.password,
+                    PasswordOption.SendHashed);
+                bol.RequestSoapContext.Security.Tokens.Add(userToken);
+                if (AanvraagVVNav.useTestService)
+                {
+                    bol.Url = "https://services.stg.rob-net.nl/rob/1.0";
+                }
+                else
+                {
+                    bol.Url = "https://services.rob-net.nl/rob/1.0";
+                }
+
+
+                var vv = new aanvragenVVVervangendVervoer();
+                VervangendVervoerService.VervangendVervoer = vv;
+
+                var vvItem = new OpdrachtIdentificatie();
+                VervangendVervoerService.VervangendVervoer.OpdrachtIdentificatie = vvItem;
+
+                var swItem = new SoftwarePakket();
+                VervangendVervoerService.VervangendVervoer.SoftwarePakket = swItem;
+
+                VervangendVervoerService.VervangendVervoer.AantalVrijeKilometers =
+                    Convert.ToUInt32(AanvraagVVNav.aantalVrijeKilometers);
+                VervangendVervoerService.VervangendVervoer.AfleverAdres = AanvraagVVNav.afleverAdres;
+                VervangendVervoerService.VervangendVervoer.AfleverKontaktPersoon = AanvraagVVNav.afleverKontaktPersoon;
+                VervangendVervoerService.VervangendVervoer.AfleverNaam = AanvraagVVNav.afleverNaam;
+                VervangendVervoerService.VervangendVervoer.AfleverPlaats = AanvraagVVNav.afleverPlaats;
+                VervangendVervoerService.VervangendVervoer.AfleverPostCode = AanvraagVVNav.afleverPostCode;
+                VervangendVervoerService.VervangendVervoer.BackOfficeActiviteitIdentificatie =
+                    AanvraagVVNav.backOfficeActiviteitIdent;
+                VervangendVervoerService.VervangendVervoer.BrandstofCode = AanvraagVVNav.brandstofCode;
+                VervangendVervoerService.VervangendVervoer.ContactPersoonLeverancier =
+                    AanvraagVVNav.contactPersoonLeverancier;
+                VervangendVervoerService.VervangendVervoer.HuurKlasse = AanvraagVVNav.huurKlasse;
+                VervangendVervoerService.VervangendVervoer.InzetDatum = AanvraagVVNav.inzetDatum;
+                VervangendVervoerService.VervangendVervoer.InzetDuur = Convert.ToUInt32(AanvraagVVNav.inzetDuur);
+                VervangendVervoerService.VervangendVervoer.InzetTijd = AanvraagVVNav.inzetTijd;
+                VervangendVervoerService.VervangendVervoer.Kenteken = AanvraagVVNav.kenteken;
+                VervangendVervoerService.VervangendVervoer.KentekenVervangendVervoer =
+                    AanvraagVVNav.kentekenVervangendVervoer;
+                var leasemaat = Convert.ToUInt32(AanvraagVVNav.nummerLeasemaatschappij);
+                var opdracht = Convert.ToUInt32(AanvraagVVNav.opdrachtNummer);
+                var ItemArray = new object[] {leasemaat, opdracht};
+
+                var ItemChoices = new ItemsChoiceType[]
+                {
+                    ItemsChoiceType.NummerLeasemaatschappij,
+                    ItemsChoiceType.OpdrachtNummer
+                };
+
+                var id = new OpdrachtIdentificatie();
+                id.Items = ItemArray;
+                id.ItemsElementName = ItemChoices;
+                // As in AanvragenWO, the two arrays pair element by element: lease company number
+                // first, then order number.
+                VervangendVervoerService.VervangendVervoer.OpdrachtIdentificatie.Items = ItemArray;
+                VervangendVervoerService.VervangendVervoer.OpdrachtIdentificatie.ItemsElementName = ItemChoices;
+
+                VervangendVervoerService.VervangendVervoer.RedenInzetVervangendVervoer =
+                    AanvraagVVNav.redenInzetVervangendVervoer;
+                VervangendVervoerService.VervangendVervoer.NummerLeverancier = Convert.ToUInt32(AanvraagVVNav.nummerLeverancier);
+                // The reason is parsed only when supplied, so an empty value leaves the field
+                // unspecified instead of throwing.
+                if (!string.IsNullOrEmpty(AanvraagVVNav.redenNietFactureren))
+                {
+                    VervangendVervoerService.VervangendVervoer.RedenNietFactureren =
+                        (RedenNietFactureren)Enum.Parse(typeof(RedenNietFactureren), AanvraagVVNav.redenNietFactureren);
+                    VervangendVervoerService.VervangendVervoer.RedenNietFacturerenSpecified =
+                        AanvraagVVNav.redenNietFacturerenSpecified;
+                }
+                VervangendVervoerService.VervangendVervoer.SoftwarePakket.PakketLeverancier = "MIDAVIA Nederland BV";
+                VervangendVervoerService.VervangendVervoer.SoftwarePakket.PakketNaam = "ELNONOR ENGINE";
+                VervangendVervoerService.VervangendVervoer.SoftwarePakket.PakketVersie = "3.2";
+                VervangendVervoerService.VervangendVervoer.Stationwagen = AanvraagVVNav.stationwagen;
+                VervangendVervoerService.VervangendVervoer.TariefMeerKilometers =
+                    Convert.ToDecimal(AanvraagVVNav.tariefMeerKilometers);
+                VervangendVervoerService.VervangendVervoer.TariefPerDag = Convert.ToDecimal(AanvraagVVNav.tariefPerDag);
+                VervangendVervoerService.VervangendVervoer.TelefoonNummerLeverancier =
+                    AanvraagVVNav.telefoonNummerLeverancier;
+                VervangendVervoerService.VervangendVervoer.VersnellingsbakType = AanvraagVVNav.versnellingsbakType;
+                VervangendVervoerService.VervangendVervoer.WerkBonNummer = AanvraagVVNav.werkBonNummer;
+                VervangendVervoerService.VervangendVervoer.OpdrachtVervallen = AanvraagVVNav.opdrachtVervallen;
+
+
+                // Optional amounts and flags are marked as Specified only when they are true or
+                // positive, so a 0 is left out of the request rather than sent as 0. For example,
+                // brandstofKosten "0" omits the element, while "12.50" sends it.
+                if (VervangendVervoerService.VervangendVervoer.OpdrachtVervallen)
+                {
+                    VervangendVervoerService.VervangendVervoer.OpdrachtVervallenSpecified = true;
+                }
+
+                VervangendVervoerService.VervangendVervoer.VerredenKilometers =
+                    Convert.ToUInt32(AanvraagVVNav.verredenKilometers);
+                if (VervangendVervoerService.VervangendVervoer.VerredenKilometers > 0)
+                {
+                    VervangendVervoerService.VervangendVervoer.VerredenKilometersSpecified = true;
+                }
+
+                VervangendVervoerService.VervangendVervoer.BrandstofKosten =
+                    Convert.ToDecimal(AanvraagVVNav.brandstofKosten);
+                if (VervangendVervoerService.VervangendVervoer.BrandstofKosten > 0)
+                {
+                    VervangendVervoerService.VervangendVervoer.BrandstofKostenSpecified = true;
+                }
+
+                VervangendVervoerService.VervangendVervoer.AftankKosten = Convert.ToDecimal(AanvraagVVNav.aftankKosten);
+                if (VervangendVervoerService.VervangendVervoer.AftankKosten > 0)
+                {
+                    VervangendVervoerService.VervangendVervoer.AftankKostenSpecified = true;
+                }
+
+                VervangendVervoerService.VervangendVervoer.EigenRisicoClaim =
+                    Convert.ToDecimal(AanvraagVVNav.eigenRisicoClaim);
+                // For the claim, the client's own Specified flag is used, but only when the amount
+                // is above 0.
+                if (VervangendVervoerService.VervangendVervoer.EigenRisicoClaim > 0)
+                {
+                    VervangendVervoerService.VervangendVervoer.EigenRisicoClaimSpecified =
+                        AanvraagVVNav.eigenRisicoClaimSpecified;
+                }
+
+                VervangendVervoerService.VervangendVervoer.HaalKosten = Convert.ToDecimal(AanvraagVVNav.haalKosten);
+                if (VervangendVervoerService.VervangendVervoer.HaalKosten > 0)
+                {
+                    VervangendVervoerService.VervangendVervoer.HaalKostenSpecified = true;
+                }
+
+                VervangendVervoerService.VervangendVervoer.BrengKosten = Convert.ToDecimal(AanvraagVVNav.brengKosten);
+                if (VervangendVervoerService.VervangendVervoer.BrengKosten > 0)
+                {
+                    VervangendVervoerService.VervangendVervoer.BrengKostenSpecified = true;
+                }
+
+                VervangendVervoerService.VervangendVervoer.Overigekosten =
+                    Convert.ToDecimal(AanvraagVVNav.overigekosten);
+                if (VervangendVervoerService.VervangendVervoer.Overigekosten > 0)
+                {
+                    VervangendVervoerService.VervangendVervoer.OverigekostenSpecified = true;
+                }
+
+                VervangendVervoerService.VervangendVervoer.ToelichtingOverigekosten =
+                    AanvraagVVNav.toelichtingOverigekosten;
+                VervangendVervoerService.VervangendVervoer.VrijeTekstLeverancier =
+                    AanvraagVVNav.vrijeTekstLeverancier;
+
+                VervangendVervoerServiceResult = bol.aanvragenVV(VervangendVervoerService);
+
+                NavResponse.DatumOpdracht = VervangendVervoerServiceResult.Opdracht.DatumOpdracht;
+                NavResponse.FactuurStatusFactuur = Convert.ToString(VervangendVervoerServiceResult.Opdracht.FactuurStatusFactuur);
+                NavResponse.FactuurStatusFactuurSpecified = VervangendVervoerServiceResult.Opdracht.FactuurStatusFactuurSpecified;
+                NavResponse.FactuurStatusWerkOpdracht = Convert.ToString(VervangendVervoerServiceResult.Opdracht.FactuurStatusWerkOpdracht);
+                NavResponse.FactuurStatusWerkOpdrachtSpec =
+                    VervangendVervoerServiceResult.Opdracht.FactuurStatusWerkOpdrachtSpecified;
+                NavResponse.GekoppeldeFacturen = Convert.ToString(VervangendVervoerServiceResult.Opdracht.GekoppeldeFacturen);
+                NavResponse.Kenteken = VervangendVervoerServiceResult.Opdracht.Kenteken;
+                NavResponse.MededelingLmOfBeheerder = Convert.ToString(VervangendVervoerServiceResult.Opdracht.MededelingLmOfBeheerder);
+                NavResponse.NummerLeaseMaatschappij = Convert.ToString(VervangendVervoerServiceResult.Opdracht.NummerLeasemaatschappij);
+                NavResponse.Opdrachtnummer = Convert.ToString(VervangendVervoerServiceResult.Opdracht.OpdrachtNummer);
+                NavResponse.NummerLeverancier = Convert.ToString(VervangendVervoerServiceResult.Opdracht.NummerLeverancier);
+                NavResponse.ReactieDatum = VervangendVervoerServiceResult.Opdracht.ReactieDatum;
+                NavResponse.ReactieDatumSpecified = VervangendVervoerServiceResult.Opdracht.ReactieDatumSpecified;
+                NavResponse.ReactieTijd = VervangendVervoerServiceResult.Opdracht.ReactieTijd;
+                NavResponse.ReactieTijdSpecified = VervangendVervoerServiceResult.Opdracht.ReactieTijdSpecified;
+                NavResponse.RedenSignaal = VervangendVervoerServiceResult.Opdracht.RedenSignaal;
+                NavResponse.ReedsGefactBedragExBtw = Convert.ToString(VervangendVervoerServiceResult.Opdracht.ReedsGefactureerdBedragExBtw);
+                NavResponse.ReedsGefactBedragExBtwSp = VervangendVervoerServiceResult.Opdracht.ReedsGefactureerdBedragExBtwSpecified;
+                NavResponse.StatusOpdrachtLeverancier = Convert.ToString(VervangendVervoerServiceResult.Opdracht.StatusOpdrachtLeverancier);
+                NavResponse.StatusOpdrachtLeverancierSpec =
+                    VervangendVervoerServiceResult.Opdracht.StatusOpdrachtLeverancierSpecified;
+                NavResponse.TijdOpdracht = VervangendVervoerServiceResult.Opdracht.TijdOpdracht;
+                NavResponse.TotaalBedragOpdracht = Convert.ToString(VervangendVervoerServiceResult.Opdracht.TotaalBedragOpdracht);
+                NavResponse.TotaalBedragOpdrachtSpecified = VervangendVervoerServiceResult.Opdracht.TotaalBedragOpdrachtSpecified;
+                NavResponse.TotBedragOpdrNietAkkoord =
+                    Convert.ToString(VervangendVervoerServiceResult.Opdracht.TotaalBedragOpdrachtNietAkkoord);
+                NavResponse.ValutaCode = "EUR";
+                NavResponse.ValutaCodeSpecified = VervangendVervoerServiceResult.Opdracht.ValutaCodeSpecified;
+                NavResponse.VerzendDatum = VervangendVervoerServiceResult.Opdracht.VerzendDatum;
+                NavResponse.VerzendDatumSpecified = VervangendVervoerServiceResult.Opdracht.VerzendDatumSpecified;
+                NavResponse.VerzendTijd = VervangendVervoerServiceResult.Opdracht.VerzendTijd;
+                NavResponse.VerzendTijdSpecified = VervangendVervoerServiceResult.Opdracht.VerzendTijdSpecified;
+                NavResponse.VrijeTekstLeasemaatschappij = VervangendVervoerServiceResult.Opdracht.VrijeTekstLeasemaatschappij;
+                NavResponse.WerkBonNummer = VervangendVervoerServiceResult.Opdracht.WerkBonNummer;
+                NavResponse.WerkOpdrachtFactureerbaar = VervangendVervoerServiceResult.Opdracht.WerkOpdrachtFactureerbaar;
+                NavResponse.WerkOpdrachtFactureerbaarSpec =
+                    VervangendVervoerServiceResult.Opdracht.WerkOpdrachtFactureerbaarSpecified;
+                NavResponse.WerkOpdrachtGewijzigdNaFactuur =
+                    Convert.ToString(VervangendVervoerServiceResult.Opdracht.WerkOpdrachtGewijzigdNaFactuur);
+
+
+                // Each returned activity overwrites the same three fields, so after the loop
+                // NavResponse holds only the last activity's values.
+                if (VervangendVervoerServiceResult.Opdracht.Items != null)
+                {
+                    foreach (OpdrachtOpdrachtActiviteit containingitem in VervangendVervoerServiceResult.Opdracht.Items)
+                    {
+                        NavResponse.Activiteit = containingitem.Activiteit;
+                        NavResponse.StatusActiviteit = Convert.ToString(containingitem.StatusActiviteit);
+                        NavResponse.RedenAfwijzingCodeLev = containingitem.RedenAfwijzingCodeLev[0];
+                    }
+                }
+
+                return (NavResponse);
+
+            }
+
+            catch (Exception bol)
+            {
+                MessageBox.Show(bol.Message, "ROBBOL Webservice melding");
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Registers an odometer reading in kilometres. The unit is always fixed to Kilometer,
+        /// whatever the client intended.
+        /// </summary>
+        public string RegisterMileage(OKRrequestNAV okrTellerstandNAV)
+        {
+            try
+            {
+                var okrRequest = new registrerenTellerstandVraag();
+                var okrResult = new registrerenTellerstandAntwoord();
+                var bol = new ServiceOKR();
+
+                var km = new Mileage();
+                okrRequest.tellerstand = km;
+                okrRequest.bron = (Bron)Enum.Parse(typeof(Bron), okrTellerstandNAV.Bron);
+                okrRequest.kenteken = okrTellerstandNAV.Kenteken;
+                okrRequest.rdwBedrijfsnummer = okrTellerstandNAV.rdwBedrijfsnummer;
+                okrRequest.tellerstand.eenheid = TellerstandEenheid.Kilometer;
+                okrRequest.tellerstand.eenheidSpecified = true;
+                okrRequest.tellerstand.Value = okrTellerstandNAV.Tellerstand;
+                if (okrTellerstandNAV.Message)
+                    MessageBox.Show("certificate " + okrTellerstandNAV.Certificate);
+                // The client certificate is loaded from the given file and password. A wrong path
+                // or password throws here, before any request is sent.
+                var cert1 = new System.Security.Cryptography.X509Certificates.X509Certificate(okrTellerstandNAV.Certificate, okrTellerstandNAV.CertificatePassword);
+                bol.ClientCertificates.Add(cert1);
+
+                System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
+
+                var userToken = new UsernameToken(okrTellerstandNAV.Username, okrTellerstandNAV.Password,
+                    PasswordOption.SendHashed);
+                bol.RequestSoapContext.Security.Tokens.Add(userToken);
+
+
+                bol.Url = okrTellerstandNAV.Url;
+
+                // An explicit Url from the client wins. The built-in addresses are used only when
+                // it is empty; the Test flag picks acceptance or production. A null Url skips this
+                // fallback.
+                if (bol.Url == "")
+                {
+                    if (okrTellerstandNAV.Test)
+                    {
+                        bol.Url = "https://acc-rdwservices.rdc.nl/okr/3.1/acc";
+                    }
+                    else
+                    {
+                        bol.Url = "https://rdwservices.rdc.nl/okr/3.1";
+                    }
+                }
+
+                if (okrTellerstandNAV.Message)
+                    MessageBox.Show("url: " + bol.Url);
+
+                if (okrTellerstandNAV.Message)
+                {
+                    var stringwriter = new System.IO.StringWriter();
+                    var serializer = new XmlSerializer(okrRequest.GetType());
+                    serializer.Serialize(stringwriter, okrRequest);
+                    string xml = stringwriter.GetStringBuilder().ToString();
+                    MessageBox.Show("request xml:\n" + xml.ToString());
+                }
+                // When a debug directory is given, the request and response are written as XML
+                // files with a millisecond timestamp. An existing file of the same name is not
+                // overwritten. A null directory compares as unequal to "" and is then passed to
+                // Path.Combine.
+                if (okrTellerstandNAV.XMLDebugDirectory != "")
+                {
+                    var stringwriter = new System.IO.StringWriter();
+                    var serializer = new XmlSerializer(okrRequest.GetType());
+                    serializer.Serialize(stringwriter, okrRequest);
+                    string fileName = System.IO.Path.Combine(okrTellerstandNAV.XMLDebugDirectory, "ROBBOL_" + System.DateTime.Now.ToString("yyyyMMddHHmmssfff") + "_Request.xml");
+                    if (!System.IO.File.Exists(fileName))
+                        System.IO.File.WriteAllText(fileName, stringwriter.GetStringBuilder().ToString());
+                }
+
+                // The returned string is either the registration timestamp, the SOAP fault detail
+                // text, or the inner exception text. Callers must tell these apart by content.
+                okrResult = bol.registrerenTellerstand(okrRequest);
+
+                if (okrTellerstandNAV.XMLDebugDirectory != "")
+                {
+                    var stringwriter = new System.IO.StringWriter();
+                    var serializer = new XmlSerializer(okrResult.GetType());
+                    serializer.Serialize(stringwriter, okrResult);
+                    string fileName = System.IO.Path.Combine(okrTellerstandNAV.XMLDebugDirectory, "ROBBOL_" + System.DateTime.Now.ToString("yyyyMMddHHmmssfff") + "_Response.xml");
+                    if (!System.IO.File.Exists(fileName))
+                        System.IO.File.WriteAllText(fileName, stringwriter.GetStringBuilder().ToString());
+                }
+
+                if (okrTellerstandNAV.Message)
+                {
+                    MessageBox.Show("response: " + okrResult.ToString());
+                    MessageBox.Show("registratiedatumtijd: " + Convert.ToString(okrResult.registratiedatumtijd));
+                }
+                return Convert.ToString(okrResult.registratiedatumtijd);
+            }
+
+            catch ( System.Web.Services.Protocols.SoapException ex)
+            {
+                // These error dialogs appear only when Message is set. Without it, failures are
+                // reported only through the return value.
+                if (okrTellerstandNAV.Message)
+                {
+                    MessageBox.Show(ex.Message + "\n" +
+                                          " \n" +
+                                          ex.Detail.InnerText,"OKR Webservice melding", MessageBoxButtons.OK, MessageBoxIcon.Error,
+                                          MessageBoxDefaultButton.Button1, MessageBoxOptions.ServiceNotification);
+                }
+                // A SOAP fault returns the server's detail text instead of throwing.
+                return ex.Detail.InnerText;
+            }
+            catch (Exception ex)
+            {
+                if (okrTellerstandNAV.Message)
+                {
+                    MessageBox.Show(ex.Message + "\n" +
+                                          " \n" +
+                                          ex.InnerException,
+                                            "Tellerstand kan fout zijn, corrigeer zo nodig en verstuur opnieuw",
+                                          MessageBoxButtons.OK, MessageBoxIcon.Error,
+                                          MessageBoxDefaultButton.Button1, MessageBoxOptions.ServiceNotification);
+
+                }
+
+                // Other failures return the inner exception as text. With no inner exception this
+                // is an empty string.
+                return Convert.ToString(ex.InnerException);
+            }
+        }
+
+#endregion
+    }
+}

@@ -1,0 +1,23 @@
+using System.Xml.Serialization;
+
+namespace MelneRix.ROBBOLV28 {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2053.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://nsp.rdc.nl/ROBBOL")]
+    public partial class aanvragenVV {
+        
+        private aanvragenVVVervangendVervoer vervangendVervoerField;
+
+        public aanvragenVVVervangendVervoer VervangendVervoer {
+            get {
+                return this.vervangendVervoerField;
+            }
+            set {
+                this.vervangendVervoerField = value;
+            }
+        }
+    }
+}
