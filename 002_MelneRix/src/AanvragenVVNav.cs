@@ -1,4 +1,3 @@
-using MelneRix.ServiceReferenceVV;   
 using System;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;

@@ -4,17 +4,9 @@ using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
 using System.Web.Services;
 using System.Web.Services.Protocols;
-using Microsoft.Web.Services3.Messaging;
 using Microsoft.Web.Services3;
-using Microsoft.Web.Services3.Design;
 using Microsoft.Web.Services3.Security.Tokens;
 
-using MelneRix.ServiceReferenceRDWStatus;
-using MelneRix.ServiceReferenceRDWstatus_prod;
-using MelneRix.ServiceReferenceKvalood2_prod;
-using MelneRix.ServiceReference_Certificatestore;
-using MelneRix.ServiceReferenceKvalood2;
-using MelneRix.ServiceReferenciesGBA;
 
 namespace MelneRix
 {

@@ -9,10 +9,7 @@ using System.Net;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using Microsoft.Web.Services3;
-using Microsoft.Web.Services3.Design;
-using Microsoft.Web.Services3.Messaging;
 using Microsoft.Web.Services3.Security.Tokens;
-using Microsoft.Web.Services3.Addressing;
 using System.Runtime.InteropServices;
 
 namespace MelneRix
