@@ -14,23 +14,6 @@ namespace MelneRix
   {
   
   /// <summary>
-  /// COM contract for the vehicle scan lookup. Set acc, the credentials and kenteken before calling
-  /// VTSopvragen.
-  /// </summary>
-  public interface IIXMERIO_WS
-    {
-			bool acc{get;set;}
-			string certificatepath { get; set; }
-			string certificatepassword { get; set; }
-			string userName { get; set; }
-			string password { get; set; }
-			string kenteken { get; set; }
-			string rdcnummer { get; set; }
-			string kilometerstand { get; set; }
-		IXMERIO_WS_RESPONSE VTSopvragen();
-    }
-
-  /// <summary>
   /// The fixed GUID keeps the COM registration stable across rebuilds; changing it breaks existing
   /// COM clients.
   /// </summary>
