@@ -50,6 +50,22 @@ namespace MelneRix.IXMERIO {
         }
         
         /// <remarks/>
+        public void MaakTypeSpecificatieAsync(MMTGegevens MerkModelTypeGegevens, object userState) {
+            if ((this.MaakTypeSpecificatieOperationCompleted == null)) {
+                this.MaakTypeSpecificatieOperationCompleted = new System.Threading.SendOrPostCallback(this.OnMaakTypeSpecificatieOperationCompleted);
+            }
+            this.InvokeAsync("MaakTypeSpecificatie", new object[] {
+                        MerkModelTypeGegevens}, this.MaakTypeSpecificatieOperationCompleted, userState);
+        }
+        
+        private void OnMaakTypeSpecificatieOperationCompleted(object arg) {
+            if ((this.MaakTypeSpecificatieCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.MaakTypeSpecificatieCompleted(this, new MaakTypeSpecificatieCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Web.ConnectedServices.MSWebServiceConnectedService", "")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://nsp.rdc.nl/RDC/TypeSpecificaties/request/maakUitvoeringSpecificatie", RequestNamespace="http://nsp.rdc.nl/RDC/TypeSpecificaties", ResponseNamespace="http://nsp.rdc.nl/RDC/TypeSpecificaties", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
@@ -66,6 +82,22 @@ namespace MelneRix.IXMERIO {
         }
         
         /// <remarks/>
+        public void MaakUitvoeringSpecificatieAsync(UitvoeringSpecificatieTaxatie UitvoeringSpecificatieTaxatie, object userState) {
+            if ((this.MaakUitvoeringSpecificatieOperationCompleted == null)) {
+                this.MaakUitvoeringSpecificatieOperationCompleted = new System.Threading.SendOrPostCallback(this.OnMaakUitvoeringSpecificatieOperationCompleted);
+            }
+            this.InvokeAsync("MaakUitvoeringSpecificatie", new object[] {
+                        UitvoeringSpecificatieTaxatie}, this.MaakUitvoeringSpecificatieOperationCompleted, userState);
+        }
+        
+        private void OnMaakUitvoeringSpecificatieOperationCompleted(object arg) {
+            if ((this.MaakUitvoeringSpecificatieCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.MaakUitvoeringSpecificatieCompleted(this, new MaakUitvoeringSpecificatieCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        /// <remarks/>
         [System.Diagnostics.DebuggerStepThroughAttribute()]
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Web.ConnectedServices.MSWebServiceConnectedService", "")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://nsp.rdc.nl/RDC/TypeSpecificaties/request/haalOpUitvoeringSpecificatieVanType", RequestNamespace="http://nsp.rdc.nl/RDC/TypeSpecificaties", ResponseNamespace="http://nsp.rdc.nl/RDC/TypeSpecificaties", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
@@ -79,6 +111,22 @@ namespace MelneRix.IXMERIO {
         /// <remarks/>
         public void HaalOpUitvoeringSpecificatieVanTypeAsync(string AdministratieveTypecode) {
             this.HaalOpUitvoeringSpecificatieVanTypeAsync(AdministratieveTypecode, null);
+        }
+        
+        /// <remarks/>
+        public void HaalOpUitvoeringSpecificatieVanTypeAsync(string AdministratieveTypecode, object userState) {
+            if ((this.HaalOpUitvoeringSpecificatieVanTypeOperationCompleted == null)) {
+                this.HaalOpUitvoeringSpecificatieVanTypeOperationCompleted = new System.Threading.SendOrPostCallback(this.OnHaalOpUitvoeringSpecificatieVanTypeOperationCompleted);
+            }
+            this.InvokeAsync("HaalOpUitvoeringSpecificatieVanType", new object[] {
+                        AdministratieveTypecode}, this.HaalOpUitvoeringSpecificatieVanTypeOperationCompleted, userState);
+        }
+        
+        private void OnHaalOpUitvoeringSpecificatieVanTypeOperationCompleted(object arg) {
+            if ((this.HaalOpUitvoeringSpecificatieVanTypeCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.HaalOpUitvoeringSpecificatieVanTypeCompleted(this, new HaalOpUitvoeringSpecificatieVanTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
     
