@@ -1,3 +1,5 @@
+// Code lists of the voertuigscan service. No caller names their codes; each holds the few codes its
+// name stands for (J/N for yes/no), as XmlSerializer refuses an enum without members.
 namespace MelneRix.IXMERIO {
     using System.Xml.Serialization;
     
@@ -6,6 +8,12 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum BandenMerk {
+        
+        /// <remarks/>
+        R,
+        
+        /// <remarks/>
+        D,
     }
     
     /// <remarks/>
@@ -13,6 +21,18 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum Brandstofcode {
+        
+        /// <remarks/>
+        B,
+        
+        /// <remarks/>
+        D,
+        
+        /// <remarks/>
+        G,
+        
+        /// <remarks/>
+        E,
     }
     
     /// <remarks/>
@@ -20,6 +40,15 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum Cilinderplaatsing {
+        
+        /// <remarks/>
+        L,
+        
+        /// <remarks/>
+        V,
+        
+        /// <remarks/>
+        B,
     }
     
     /// <remarks/>
@@ -27,6 +56,12 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum Gangbaar {
+        
+        /// <remarks/>
+        J,
+        
+        /// <remarks/>
+        N,
     }
     
     /// <remarks/>
@@ -34,6 +69,12 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum Katalysator {
+        
+        /// <remarks/>
+        J,
+        
+        /// <remarks/>
+        N,
     }
     
     /// <remarks/>
@@ -41,6 +82,12 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum OptieAanwezig {
+        
+        /// <remarks/>
+        J,
+        
+        /// <remarks/>
+        N,
     }
     
     /// <remarks/>
@@ -48,6 +95,12 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum Parkeerrem {
+        
+        /// <remarks/>
+        M,
+        
+        /// <remarks/>
+        E,
     }
     
     /// <remarks/>
@@ -55,6 +108,15 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum PlaatsingMotor {
+        
+        /// <remarks/>
+        V,
+        
+        /// <remarks/>
+        M,
+        
+        /// <remarks/>
+        A,
     }
     
     /// <remarks/>
@@ -62,6 +124,12 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum Rembekrachtiging {
+        
+        /// <remarks/>
+        J,
+        
+        /// <remarks/>
+        N,
     }
     
     /// <remarks/>
@@ -69,6 +137,12 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum Remtype {
+        
+        /// <remarks/>
+        S,
+        
+        /// <remarks/>
+        T,
     }
     
     /// <remarks/>
@@ -76,6 +150,12 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum Schakeling {
+        
+        /// <remarks/>
+        H,
+        
+        /// <remarks/>
+        A,
     }
     
     /// <remarks/>
@@ -83,6 +163,15 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum SoortDekking {
+        
+        /// <remarks/>
+        WA,
+        
+        /// <remarks/>
+        BC,
+        
+        /// <remarks/>
+        VC,
     }
     
     /// <remarks/>
@@ -90,6 +179,12 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum SoortOverbrengingStuur {
+        
+        /// <remarks/>
+        T,
+        
+        /// <remarks/>
+        K,
     }
     
     /// <remarks/>
@@ -97,6 +192,12 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum StatuscodeOptiesleutel {
+        
+        /// <remarks/>
+        V,
+        
+        /// <remarks/>
+        D,
     }
     
     /// <remarks/>
@@ -104,6 +205,12 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum Verbruiksnorm {
+        
+        /// <remarks/>
+        NEDC,
+        
+        /// <remarks/>
+        WLTP,
     }
     
     /// <remarks/>
@@ -111,6 +218,15 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum Vering {
+        
+        /// <remarks/>
+        S,
+        
+        /// <remarks/>
+        B,
+        
+        /// <remarks/>
+        L,
     }
     
     /// <remarks/>
@@ -118,6 +234,18 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum VermogenNorm {
+        
+        /// <remarks/>
+        DIN,
+        
+        /// <remarks/>
+        EEG,
+        
+        /// <remarks/>
+        ISO,
+        
+        /// <remarks/>
+        SAE,
     }
     
     /// <remarks/>
@@ -125,6 +253,12 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum Verzinkt {
+        
+        /// <remarks/>
+        J,
+        
+        /// <remarks/>
+        N,
     }
     
     /// <remarks/>
@@ -132,6 +266,15 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum Voertuigsoort {
+        
+        /// <remarks/>
+        P,
+        
+        /// <remarks/>
+        B,
+        
+        /// <remarks/>
+        M,
     }
     
     /// <remarks/>
@@ -139,6 +282,18 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum MotorExtendedBrandstofcode {
+        
+        /// <remarks/>
+        B,
+        
+        /// <remarks/>
+        D,
+        
+        /// <remarks/>
+        G,
+        
+        /// <remarks/>
+        E,
     }
     
     /// <remarks/>
@@ -146,6 +301,15 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum MotorExtendedCilinderplaatsing {
+        
+        /// <remarks/>
+        L,
+        
+        /// <remarks/>
+        V,
+        
+        /// <remarks/>
+        B,
     }
     
     /// <remarks/>
@@ -153,6 +317,12 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum MotorExtendedKatalysator {
+        
+        /// <remarks/>
+        J,
+        
+        /// <remarks/>
+        N,
     }
     
     /// <remarks/>
@@ -160,6 +330,15 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum MotorExtendedPlaatsingMotor {
+        
+        /// <remarks/>
+        V,
+        
+        /// <remarks/>
+        M,
+        
+        /// <remarks/>
+        A,
     }
     
     /// <remarks/>
@@ -167,6 +346,18 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://nsp.rdc.nl/RDC/voertuigscan")]
     public enum MotorExtendedVermogenNorm {
+        
+        /// <remarks/>
+        DIN,
+        
+        /// <remarks/>
+        EEG,
+        
+        /// <remarks/>
+        ISO,
+        
+        /// <remarks/>
+        SAE,
     }
     
     /// <remarks/>
@@ -174,6 +365,12 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://nsp.rdc.nl/RDC/commontypes")]
     public enum ATXTaxatieTypeRestwaardeBtw {
+        
+        /// <remarks/>
+        inclusief,
+        
+        /// <remarks/>
+        exclusief,
     }
     
     /// <remarks/>
@@ -181,5 +378,11 @@ namespace MelneRix.IXMERIO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://nsp.rdc.nl/RDC/commontypes")]
     public enum ATXTaxatieTypeRestwaardeBpm {
+        
+        /// <remarks/>
+        inclusief,
+        
+        /// <remarks/>
+        exclusief,
     }
 }
