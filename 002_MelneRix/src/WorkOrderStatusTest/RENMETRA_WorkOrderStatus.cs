@@ -7,6 +7,7 @@ namespace MelneRix.WorkOrderStatusTest {
     using System.Xml;
     using System.Xml.Schema;
     using System.ComponentModel;
+    using MelneRix.ROBBOLV28;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
