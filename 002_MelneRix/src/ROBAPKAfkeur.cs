@@ -161,7 +161,7 @@ namespace MelneRix
                 {
                     _VoertuigGebreken = new ROBAPKVoertuiggebrek();
                 }
-                return VoertuigGebrek;
+                return new ROBAPKVoertuiggebrek[] { _VoertuigGebreken };
             }
         }
 

@@ -105,8 +105,9 @@ namespace MelneRix
                 {
                     _VoertuigGebreken = new ROBAPKVoertuiggebrek();
                 }
-                return VoertuigGebrek;
+                return new ROBAPKVoertuiggebrek[] { _VoertuigGebreken };
             }
+            set { _VoertuigGebreken = value[0]; }
         }
 
         /// <summary>
