@@ -531,8 +531,54 @@ namespace MelneRix
         }
 
 
+        /// <summary>
+        /// Registers the request's odometer reading, in kilometres, as ROBBOLInterface.RegisterMileage
+        /// does. Test picks the acceptance address. A failure goes to the error list.
+        /// </summary>
         public void GetNAPData(NAPRequest value)
         {
+            try
+            {
+                MelneRix.OKR.registrerenTellerstandVraag okrRequest = new MelneRix.OKR.registrerenTellerstandVraag();
+                okrRequest.kenteken = value.Kenteken;
+                okrRequest.rdwBedrijfsnummer = value.RDCNummer;
+                okrRequest.tellerstand = new MelneRix.OKR.Mileage();
+                okrRequest.tellerstand.eenheid = MelneRix.OKR.TellerstandEenheid.Kilometer;
+                okrRequest.tellerstand.eenheidSpecified = true;
+                okrRequest.tellerstand.Value = value.Kilometerstand;
+                okrRequest.aanvragenEPas = value.AanvragenEPas;
+                okrRequest.aanvragenEPasSpecified = true;
+                okrRequest.ePasEmailAdres = value.EPasEmailAdres;
+
+                MelneRix.OKR.ServiceOKR okr = new MelneRix.OKR.ServiceOKR();
+
+                System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
+
+                if (Proxy.useProxy)
+                {
+                    System.Net.WebProxy proxyObject = new System.Net.WebProxy(Proxy.proxyAddress, true);
+                    proxyObject.Credentials = new System.Net.NetworkCredential(Proxy.proxyUsername, Proxy.proxyPassword, Proxy.proxyDomain);
+                    okr.Proxy = proxyObject;
+                }
+                okr.ClientCertificates.Add(new System.Security.Cryptography.X509Certificates.X509Certificate(CertificatePath, PinCode));
+
+                UsernameToken Token = new UsernameToken(UserName, PassWord, PasswordOption.SendHashed);
+                okr.RequestSoapContext.Security.Tokens.Add(Token);
+
+                if (value.Test)
+                {
+                    okr.Url = "https://acc-rdwservices.rdc.nl/okr/3.1/acc";
+                }
+                else
+                {
+                    okr.Url = "https://rdwservices.rdc.nl/okr/3.1";
+                }
+                okr.registrerenTellerstand(okrRequest);
+            }
+            catch (Exception ouch)
+            {
+                ProcError(ouch.Message);
+            }
         }
 
         #endregion
