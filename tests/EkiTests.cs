@@ -187,5 +187,27 @@ namespace Tests
             Assert.Equal("205", keuring.GetBijzonderheden(0).volgnummer);
             Assert.Equal("Remlicht werkt niet", keuring.GetBijzonderheden(1).bijzonderheiddescription);
         }
+
+        [Fact]
+        public void GetListTechnControlePunten_lists_the_control_points_of_the_KI_number()
+        {
+            var renmetra = new RENMETRAInterface
+            {
+                CertificatePath = StandIn.ClientCertificate, PinCode = StandIn.ClientCertificatePassword, UserName = StandIn.User,
+                PassWord = StandIn.Password, UseTestService = true, XMLFilename = Path.Combine(Folder, "controlepunten.xml"),
+            };
+            var request = renmetra.CreateTechnContrRequest();
+            request.KINummer = "123456";
+            request.RDCNummer = "123456";
+
+            renmetra.GetListTechnControlePunten(request);
+
+            Assert.Equal(3, renmetra.DefectCount());
+            var first = renmetra.GetDefectCode(0);
+            Assert.Equal(new[] { "5.1.1", "A", "205", "Profieldiepte band onvoldoende" },
+                new[] { first.Artikelnummer, first.GebrekActie, first.GebrekIdentificatie, first.GebrekOmschrijving });
+            Assert.Equal("530", renmetra.GetDefectCode(2).GebrekIdentificatie);
+            Assert.Equal(3, XDocument.Parse(File.ReadAllText(renmetra.XMLFilename)).Descendants().Count(e => e.Name.LocalName == "Controlepunt"));
+        }
     }
 }
