@@ -16,14 +16,13 @@ namespace Tests
 
         private static ROBAPKAfkeur Afkeur(string kenteken)
         {
-            var afkeur = new ROBAPKAfkeur
+            return new ROBAPKAfkeur
             {
                 kenteken = kenteken, meldcode = "4711", soortErkenningKeuringsinst = "APKLicht", soortMeldingKeuringsinst = "Keuring",
                 kINummerMelding = "123456", rDCNummer = "123456", kilometerstand = "151000", pasnummerKeurmeester = "K-77",
                 pincodeKeurmeester = "9876", clientCertificatePath = StandIn.ClientCertificate,
                 clientCertificatePassword = StandIn.ClientCertificatePassword, userName = StandIn.User, password = StandIn.Password, testWS = true,
             };
-            return afkeur;
         }
 
         private static ROBAPKVoertuiggebrek Gebrek(ROBAPKAfkeur afkeur, string id)
