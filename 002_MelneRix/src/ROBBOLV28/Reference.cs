@@ -3054,7 +3054,7 @@ namespace MelneRix.ROBBOLV28 {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("opvragenActiviteitenAntw", Namespace="http://nsp.rdc.nl/ROBBOL")]
-        public opvragenActiviteitenAntw opvragenActiviteiten([System.Xml.Serialization.XmlElementAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")] opvragenActiviteiten opvragenActiviteiten1) {
+        public opvragenActiviteitenAntw opvragenActiviteiten([System.Xml.Serialization.XmlElementAttribute("opvragenActiviteiten", Namespace="http://nsp.rdc.nl/ROBBOL")] opvragenActiviteiten opvragenActiviteiten1) {
             object[] results = this.Invoke("opvragenActiviteiten", new object[] {
                         opvragenActiviteiten1});
             return ((opvragenActiviteitenAntw)(results[0]));
@@ -3063,7 +3063,7 @@ namespace MelneRix.ROBBOLV28 {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("opvragenTabelwaardenAntw", Namespace="http://nsp.rdc.nl/ROBBOL")]
-        public opvragenTabelwaardenAntw opvragenTabelwaarden([System.Xml.Serialization.XmlElementAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")] opvragenTabelwaarden opvragenTabelwaarden1) {
+        public opvragenTabelwaardenAntw opvragenTabelwaarden([System.Xml.Serialization.XmlElementAttribute("opvragenTabelwaarden", Namespace="http://nsp.rdc.nl/ROBBOL")] opvragenTabelwaarden opvragenTabelwaarden1) {
             object[] results = this.Invoke("opvragenTabelwaarden", new object[] {
                         opvragenTabelwaarden1});
             return ((opvragenTabelwaardenAntw)(results[0]));
@@ -3073,7 +3073,7 @@ namespace MelneRix.ROBBOLV28 {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlArrayAttribute("opvragenBandAntw", Namespace="http://nsp.rdc.nl/ROBBOL")]
         [return: System.Xml.Serialization.XmlArrayItemAttribute("BandenSpecificatie", IsNullable=false)]
-        public opvragenBandAntwBandenSpecificatie[] opvragenBand([System.Xml.Serialization.XmlElementAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")] opvragenBand opvragenBand1) {
+        public opvragenBandAntwBandenSpecificatie[] opvragenBand([System.Xml.Serialization.XmlElementAttribute("opvragenBand", Namespace="http://nsp.rdc.nl/ROBBOL")] opvragenBand opvragenBand1) {
             object[] results = this.Invoke("opvragenBand", new object[] {
                         opvragenBand1});
             return ((opvragenBandAntwBandenSpecificatie[])(results[0]));
@@ -3082,7 +3082,7 @@ namespace MelneRix.ROBBOLV28 {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("opvragenContractAntw", Namespace="http://nsp.rdc.nl/ROBBOL")]
-        public opvragenContractAntw opvragenContract([System.Xml.Serialization.XmlElementAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")] opvragenContract opvragenContract1) {
+        public opvragenContractAntw opvragenContract([System.Xml.Serialization.XmlElementAttribute("opvragenContract", Namespace="http://nsp.rdc.nl/ROBBOL")] opvragenContract opvragenContract1) {
             object[] results = this.Invoke("opvragenContract", new object[] {
                         opvragenContract1});
             return ((opvragenContractAntw)(results[0]));
@@ -3091,7 +3091,7 @@ namespace MelneRix.ROBBOLV28 {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("aanvragenWOAntw", Namespace="http://nsp.rdc.nl/ROBBOL")]
-        public aanvragenWOAntw aanvragenWO([System.Xml.Serialization.XmlElementAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")] aanvragenWO aanvragenWO1) {
+        public aanvragenWOAntw aanvragenWO([System.Xml.Serialization.XmlElementAttribute("aanvragenWO", Namespace="http://nsp.rdc.nl/ROBBOL")] aanvragenWO aanvragenWO1) {
             object[] results = this.Invoke("aanvragenWO", new object[] {
                         aanvragenWO1});
             return ((aanvragenWOAntw)(results[0]));
@@ -3100,7 +3100,7 @@ namespace MelneRix.ROBBOLV28 {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("aanvragenVVAntw", Namespace="http://nsp.rdc.nl/ROBBOL")]
-        public aanvragenVVAntw aanvragenVV([System.Xml.Serialization.XmlElementAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")] aanvragenVV aanvragenVV1) {
+        public aanvragenVVAntw aanvragenVV([System.Xml.Serialization.XmlElementAttribute("aanvragenVV", Namespace="http://nsp.rdc.nl/ROBBOL")] aanvragenVV aanvragenVV1) {
             object[] results = this.Invoke("aanvragenVV", new object[] {
                         aanvragenVV1});
             return ((aanvragenVVAntw)(results[0]));
@@ -3109,7 +3109,7 @@ namespace MelneRix.ROBBOLV28 {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("opvragenOpdrachtStatusAntw", Namespace="http://nsp.rdc.nl/ROBBOL")]
-        public opvragenOpdrachtStatusAntw opvragenOpdrachtStatus([System.Xml.Serialization.XmlElementAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")] opvragenOpdrachtStatus opvragenOpdrachtStatus1) {
+        public opvragenOpdrachtStatusAntw opvragenOpdrachtStatus([System.Xml.Serialization.XmlElementAttribute("opvragenOpdrachtStatus", Namespace="http://nsp.rdc.nl/ROBBOL")] opvragenOpdrachtStatus opvragenOpdrachtStatus1) {
             object[] results = this.Invoke("opvragenOpdrachtStatus", new object[] {
                         opvragenOpdrachtStatus1});
             return ((opvragenOpdrachtStatusAntw)(results[0]));
@@ -4553,6 +4553,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum BandenCategorie {
+        
         /// <remarks/>
         a,
         
@@ -4568,6 +4569,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum HuidigBandenCategorie {
+        
         /// <remarks/>
         a,
         
@@ -4583,6 +4585,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum BandSeizoensIndi {
+        
         /// <remarks/>
         Z,
         
@@ -4598,6 +4601,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum HuidigBandSeizoensIndi {
+        
         /// <remarks/>
         Z,
         
@@ -4613,6 +4617,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum SeizoensIndiTeMonterenBand {
+        
         /// <remarks/>
         Z,
         
@@ -4628,6 +4633,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum PlaatsAanduidingBanden {
+        
         /// <remarks/>
         LV,
         
@@ -4646,6 +4652,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum PlaatsAanduiding1 {
+        
         /// <remarks/>
         L,
         
@@ -4658,6 +4665,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum PlaatsAanduiding2 {
+        
         /// <remarks/>
         V,
         
@@ -4670,6 +4678,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum ValutaCode {
+        
         /// <remarks/>
         EUR,
     }
@@ -4679,6 +4688,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum Codering {
+        
         /// <remarks/>
         ROB,
     }
@@ -4688,6 +4698,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum RedenNietFactureren {
+        
         /// <remarks/>
         Garantie,
         
@@ -4703,6 +4714,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum GarantieCoulance {
+        
         /// <remarks/>
         Garantie,
         
@@ -4715,6 +4727,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum GarantieCoulanceBand {
+        
         /// <remarks/>
         Garantie,
         
@@ -4727,6 +4740,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum Bewerking {
+        
         /// <remarks/>
         Vervangen,
         
@@ -4742,6 +4756,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum BewerkingBand {
+        
         /// <remarks/>
         Monteren,
         
@@ -4757,6 +4772,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum DefectCode {
+        
         /// <remarks/>
         Slijtage,
         
@@ -4772,6 +4788,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum DefectBand {
+        
         /// <remarks/>
         Slijtage,
         
@@ -4787,6 +4804,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum VeldType {
+        
         /// <remarks/>
         Alfanumeriek,
         
@@ -4799,6 +4817,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum StatusActiviteit {
+        
         /// <remarks/>
         Akkoord,
         
@@ -4811,6 +4830,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum StatusOpdrachtLeverancier {
+        
         /// <remarks/>
         Akkoord,
         
@@ -4829,6 +4849,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum FactuurStatusWerkOpdracht {
+        
         /// <remarks/>
         NietGefactureerd,
         
@@ -4841,11 +4862,15 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum FactuurStatusFactuur {
+        
         /// <remarks/>
         Open,
         
         /// <remarks/>
-        Ontvangen,
+        Geaccepteerd,
+        
+        /// <remarks/>
+        Afgekeurd,
     }
     
     /// <remarks/>
@@ -4853,6 +4878,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum BandenVoertuigSoort {
+        
         /// <remarks/>
         Personenauto,
         
@@ -4865,6 +4891,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL")]
     public enum BandStatus {
+        
         /// <remarks/>
         Actief,
         
@@ -4877,6 +4904,7 @@ namespace MelneRix.ROBBOLV28 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://nsp.rdc.nl/ROBBOL", IncludeInSchema=false)]
     public enum ItemsChoiceType {
+        
         /// <remarks/>
         NummerLeasemaatschappij,
         
