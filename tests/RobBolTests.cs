@@ -82,6 +82,40 @@ namespace Tests
             Assert.Equal(2, Bol.GetActiviteitenCount());
             Assert.Equal("Akkoord 00", Bol.GetActiviteiten(0).StatusActiviteit + " " + Bol.GetActiviteiten(0).RedenAfwijzingCodeLev);
             Assert.Equal("Afgewezen 01", Bol.GetActiviteiten(1).StatusActiviteit + " " + Bol.GetActiviteiten(1).RedenAfwijzingCodeLev);
+
+            var renmetra = Renmetra();
+            Assert.Contains(answer.Opdrachtnummer, OpenOrders(renmetra));
+            var invoice = renmetra.CreateInvoice();
+            invoice.WorkOrderNo = answer.Opdrachtnummer;
+            invoice.VendorNo = "12345";
+            invoice.TotalAmountExclVAT = 100;
+            invoice.TotalVATAmount = 21;
+            invoice.TotalAmountInclVAT = 121;
+            Assert.Equal((int)MelneRix.CreateInvoice.FACTUURSTATUSFACTUURTYPE.GEACCEPTEERD, renmetra.SendInvoice(invoice).Status);
+            Assert.DoesNotContain(answer.Opdrachtnummer, OpenOrders(renmetra));
+        }
+
+        [Fact]
+        public void StatusAanvraag_answers_the_status_of_a_known_order_and_its_activities()
+        {
+            Bol.AddActiviteit(Activity("2001", "180"));
+            var number = Bol.AanvragenWO(WorkOrder()).Opdrachtnummer;
+
+            var renmetra = Renmetra();
+            var request = renmetra.CreateBOLStatusAanvraagRequest();
+            request.Gebruiker = "1";
+            request.NummerLeasemaatschappij = "100";
+            request.OpdrachtNummer = number;
+            var status = renmetra.StatusAanvraag(request);
+
+            Assert.Equal(number, status.Opdrachtnummer);
+            Assert.Equal("Akkoord", status.StatusOpdrachtLeverancier);
+            Assert.Equal("Open NietGefactureerd", status.FactuurStatusFactuur + " " + status.FactuurStatusWerkopdracht);
+            Assert.True(status.Werkopdrachtfactureerbaar);
+            Assert.Equal(1, renmetra.GetActiviteitenCount());
+            var activity = renmetra.GetActiviteiten(0);
+            Assert.Equal("2001 BO-2001 180.00 Akkoord 00", string.Join(" ", activity.Activiteit, activity.BackOfficeActIdent,
+                activity.BedragActiviteit, activity.StatusActiviteit, activity.RedenAfwijzingCodeLev));
         }
 
         [Fact]
@@ -97,6 +131,7 @@ namespace Tests
             Assert.Equal(number, cancelled.Opdrachtnummer);
             Assert.Equal("Vervallen", cancelled.StatusOpdrachtLeverancier);
             Assert.False(cancelled.WerkOpdrachtFactureerbaar);
+            Assert.DoesNotContain(number, OpenOrders(Renmetra()));
         }
 
         [Fact]
@@ -141,12 +176,29 @@ namespace Tests
             Assert.Equal("Te monteren: 1; Te demonteren: 1", Bol.AanvragenWO(order).RedenSignaal);
         }
 
-        internal static WOActiviteitenClsNAV Activity(string code, string amount)
+        private static RENMETRAInterface Renmetra()
+        {
+            var renmetra = new renmetraComManagement().RENMETRAInterface;
+            renmetra.UserName = StandIn.User;
+            renmetra.PassWord = StandIn.Password;
+            return renmetra;
+        }
+
+        private static string[] OpenOrders(RENMETRAInterface renmetra)
+        {
+            var request = renmetra.CreateReqWorkOrdersToInvoice();
+            request.VendorNo = "12345";
+            renmetra.GetListToInvoiceWorkOrders(request);
+            Assert.Equal(0, renmetra.GetErrorCount());
+            return Enumerable.Range(0, renmetra.GetOrderCount()).Select(i => renmetra.GetOrder(i).WorkOrderNo).ToArray();
+        }
+
+        private static WOActiviteitenClsNAV Activity(string code, string amount)
         {
             return new WOActiviteitenClsNAV { Activiteit = code, BedragActiviteit = amount, BedragActiviteitSpecified = true, BackOfficeActIdent = "BO-" + code };
         }
 
-        internal static WOClsNAV WorkOrder()
+        private static WOClsNAV WorkOrder()
         {
             return new WOClsNAV
             {

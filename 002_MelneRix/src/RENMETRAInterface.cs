@@ -207,7 +207,7 @@ namespace MelneRix
                         WOActiviteitenResponse.Activiteit = Activiteit.Activiteit;
                         WOActiviteitenResponse.BackOfficeActIdent = Activiteit.BackOfficeActiviteitIdentificatie;
                         WOActiviteitenResponse.BedragActiviteit = Convert.ToString(Activiteit.BedragActiviteit);
-                        WOActiviteitenResponse.RedenAfwijzingCodeLev = Convert.ToString(Activiteit.RedenAfwijzingCodeLev);
+                        WOActiviteitenResponse.RedenAfwijzingCodeLev = Activiteit.RedenAfwijzingCodeLev[0];
                         WOActiviteitenResponse.StatusActiviteit = Convert.ToString(Activiteit.StatusActiviteit);
                         ActiviteitResponseList.Add(WOActiviteitenResponse);
                     }
