@@ -13,8 +13,26 @@ namespace MelneRix.OKR {
     [System.Web.Services.WebServiceBindingAttribute(Name="OkrServiceSoapBinding", Namespace="http://nsp.rdc.nl/OKR")]
     public partial class ServiceOKR : Microsoft.Web.Services3.WebServicesClientProtocol {
         
+        private string url;
+        
         public ServiceOKR() {
             this.Url = global::MelneRix.Properties.Settings.Default.MelneRix_OKR_OkrService;
+        }
+        
+        /// <summary>
+        /// Keeps an empty address, as .NET Framework does and Mono's setter does not, so that a caller
+        /// can fill it in afterwards; the request goes to the last address that is not empty.
+        /// </summary>
+        public new string Url {
+            get {
+                return this.url;
+            }
+            set {
+                this.url = value;
+                if ((value != string.Empty)) {
+                    base.Url = value;
+                }
+            }
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
