@@ -1083,6 +1083,9 @@ namespace MelneRix
                 okrRequest.tellerstand.eenheid = TellerstandEenheid.Kilometer;
                 okrRequest.tellerstand.eenheidSpecified = true;
                 okrRequest.tellerstand.Value = okrTellerstandNAV.Tellerstand;
+                okrRequest.aanvragenEPas = okrTellerstandNAV.AanvragenEPas;
+                okrRequest.aanvragenEPasSpecified = okrTellerstandNAV.AanvragenEPasSpec;
+                okrRequest.ePasEmailAdres = okrTellerstandNAV.EPasEmailAdres;
                 if (okrTellerstandNAV.Message)
                     MessageBox.Show("certificate " + okrTellerstandNAV.Certificate);
                 // The client certificate is loaded from the given file and password. A wrong path
