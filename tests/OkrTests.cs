@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using MelneRix;
 using Xunit;
 
@@ -36,6 +38,58 @@ namespace Tests
             // The reading is kept: a lower one for the same plate is refused, into the error list.
             renmetra.GetNAPData(Nap("NAP-01", "19999"));
             Assert.Contains("lager", renmetra.GetError(0));
+        }
+
+        private static OKRrequestNAV Okr(string plate, string kilometres, string url)
+        {
+            return new OKRrequestNAV
+            {
+                Kenteken = plate,
+                Tellerstand = kilometres,
+                Bron = "Onderhoud",
+                rdwBedrijfsnummer = "12345",
+                Username = StandIn.User,
+                Password = StandIn.Password,
+                Certificate = StandIn.ClientCertificate,
+                CertificatePassword = StandIn.ClientCertificatePassword,
+                Url = url,
+                XMLDebugDirectory = "",
+            };
+        }
+
+        [Fact]
+        public void RegisterMileage_returns_the_registration_time_and_writes_the_debug_files()
+        {
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "okr-" + Guid.NewGuid().ToString("N"))).FullName;
+            var request = Okr("OKR-01", "30000", "https://rdwservices.rdc.nl/okr/3.1");
+            request.XMLDebugDirectory = folder;
+            request.AanvragenEPas = true;
+            request.AanvragenEPasSpec = true;
+            request.EPasEmailAdres = "garage@example.nl";
+
+            var answer = new ROBBOLInterface().RegisterMileage(request);
+
+            Assert.True(DateTime.TryParse(answer, out _), answer);
+            var sent = File.ReadAllText(Assert.Single(Directory.GetFiles(folder, "ROBBOL_*_Request.xml")));
+            Assert.Contains(">OKR-01</kenteken>", sent);
+            Assert.Contains(">garage@example.nl</ePasEmailAdres>", sent);
+            Assert.Contains("registratiedatumtijd", File.ReadAllText(Assert.Single(Directory.GetFiles(folder, "ROBBOL_*_Response.xml"))));
+        }
+
+        [Fact]
+        public void RegisterMileage_returns_the_fault_detail_when_the_reading_is_lower_than_the_last()
+        {
+            var answer = new ROBBOLInterface().RegisterMileage(Okr("AB-12-CD", "40000", "https://rdwservices.rdc.nl/okr/3.1"));
+            Assert.Contains("lager", answer);
+        }
+
+        [Fact]
+        public void RegisterMileage_with_an_empty_Url_falls_back_to_the_address_that_Test_picks()
+        {
+            var request = Okr("OKR-02", "30000", "");
+            request.Test = true;
+            var answer = new ROBBOLInterface().RegisterMileage(request);
+            Assert.True(DateTime.TryParse(answer, out _), answer);
         }
     }
 }
