@@ -112,8 +112,14 @@ namespace Tests
 
             Directory.CreateDirectory(renmetra.GetPersonalFolder());
             var folder = Path.Combine(renmetra.GetPersonalFolder(), "ELNONOR", "ROB-EF");
+            // Only what SendInvoice writes there is removed, so a folder with other files stays.
             if (Directory.Exists(folder))
-                Directory.Delete(folder, true);
+            {
+                foreach (var written in new[] { "request.xml", "response.xml" })
+                    File.Delete(Path.Combine(folder, written));
+                if (!Directory.EnumerateFileSystemEntries(folder).Any())
+                    Directory.Delete(folder);
+            }
             renmetra.GetRENMETRAFolder();
             Assert.True(Directory.Exists(folder));
 
