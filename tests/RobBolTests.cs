@@ -83,7 +83,7 @@ namespace Tests
             Assert.Equal("Akkoord 00", Bol.GetActiviteiten(0).StatusActiviteit + " " + Bol.GetActiviteiten(0).RedenAfwijzingCodeLev);
             Assert.Equal("Afgewezen 01", Bol.GetActiviteiten(1).StatusActiviteit + " " + Bol.GetActiviteiten(1).RedenAfwijzingCodeLev);
 
-            var renmetra = Renmetra();
+            var renmetra = RobEfTests.Interface();
             Assert.Contains(answer.Opdrachtnummer, OpenOrders(renmetra));
             var invoice = renmetra.CreateInvoice();
             invoice.WorkOrderNo = answer.Opdrachtnummer;
@@ -101,7 +101,7 @@ namespace Tests
             Bol.AddActiviteit(Activity("2001", "180"));
             var number = Bol.AanvragenWO(WorkOrder()).Opdrachtnummer;
 
-            var renmetra = Renmetra();
+            var renmetra = RobEfTests.Interface();
             var request = renmetra.CreateBOLStatusAanvraagRequest();
             request.Gebruiker = "1";
             request.NummerLeasemaatschappij = "100";
@@ -131,7 +131,7 @@ namespace Tests
             Assert.Equal(number, cancelled.Opdrachtnummer);
             Assert.Equal("Vervallen", cancelled.StatusOpdrachtLeverancier);
             Assert.False(cancelled.WerkOpdrachtFactureerbaar);
-            Assert.DoesNotContain(number, OpenOrders(Renmetra()));
+            Assert.DoesNotContain(number, OpenOrders(RobEfTests.Interface()));
         }
 
         [Fact]
@@ -176,21 +176,11 @@ namespace Tests
             Assert.Equal("Te monteren: 1; Te demonteren: 1", Bol.AanvragenWO(order).RedenSignaal);
         }
 
-        private static RENMETRAInterface Renmetra()
-        {
-            var renmetra = new renmetraComManagement().RENMETRAInterface;
-            renmetra.UserName = StandIn.User;
-            renmetra.PassWord = StandIn.Password;
-            return renmetra;
-        }
-
         private static string[] OpenOrders(RENMETRAInterface renmetra)
         {
-            var request = renmetra.CreateReqWorkOrdersToInvoice();
-            request.VendorNo = "12345";
-            renmetra.GetListToInvoiceWorkOrders(request);
+            var orders = RobEfTests.OpenOrders(renmetra, "12345");
             Assert.Equal(0, renmetra.GetErrorCount());
-            return Enumerable.Range(0, renmetra.GetOrderCount()).Select(i => renmetra.GetOrder(i).WorkOrderNo).ToArray();
+            return orders.Select(o => o.WorkOrderNo).ToArray();
         }
 
         private static WOActiviteitenClsNAV Activity(string code, string amount)

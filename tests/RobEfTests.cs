@@ -12,7 +12,7 @@ namespace Tests
     /// </summary>
     public class RobEfTests
     {
-        private static RENMETRAInterface Interface(string password = StandIn.Password)
+        internal static RENMETRAInterface Interface(string password = StandIn.Password)
         {
             var renmetra = new renmetraComManagement().RENMETRAInterface;
             renmetra.UserName = StandIn.User;
@@ -20,7 +20,7 @@ namespace Tests
             return renmetra;
         }
 
-        private static WorkOrderToHandle[] OpenOrders(RENMETRAInterface renmetra, string vendor)
+        internal static WorkOrderToHandle[] OpenOrders(RENMETRAInterface renmetra, string vendor)
         {
             var request = renmetra.CreateReqWorkOrdersToInvoice();
             request.VendorNo = vendor;
