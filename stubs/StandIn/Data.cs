@@ -12,6 +12,9 @@ public static class Data
         Root = XElement.Load(path);
     }
 
+    /// <summary>A licence plate as the stand-in compares plates: without dashes, upper case.</summary>
+    public static string Plate(string plate) => (plate ?? "").Replace("-", "").ToUpperInvariant();
+
     /// <summary>The user of that name, or null.</summary>
     public static XElement User(string name)
     {

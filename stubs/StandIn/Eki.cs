@@ -13,13 +13,11 @@ public static class Eki
 
     private static XElement Section => Data.Root.Element("eki");
 
-    private static string Plate(string plate) => (plate ?? "").Replace("-", "").ToUpperInvariant();
-
     /// <summary>The vehicle of the request's plate; a fault when it is unknown or the meldcode given doesn't fit.</summary>
     private static XElement Vehicle(XElement request, bool meldcodeRequired)
     {
         var plate = (string)request.Element(Ns + "Kenteken");
-        var vehicle = Section.Elements("voertuig").FirstOrDefault(v => Plate((string)v.Attribute("kenteken")) == Plate(plate))
+        var vehicle = Section.Elements("voertuig").FirstOrDefault(v => Data.Plate((string)v.Attribute("kenteken")) == Data.Plate(plate))
             ?? throw new SoapFault("RdwException", "Kenteken " + plate + " is onbekend.");
         var meldcode = (string)request.Element(Ns + "Meldcode");
         if ((meldcodeRequired || meldcode != null) && meldcode != (string)vehicle.Attribute("meldcode"))
@@ -83,7 +81,7 @@ public static class Eki
     {
         var plate = (string)request.Element(Ns + "Kenteken");
         var code = (string)request.Element(Ns + "TransactiecodeErkenning");
-        var inspection = Section.Elements("keuring").FirstOrDefault(k => Plate((string)k.Attribute("kenteken")) == Plate(plate) && (string)k.Attribute("transactiecode") == code)
+        var inspection = Section.Elements("keuring").FirstOrDefault(k => Data.Plate((string)k.Attribute("kenteken")) == Data.Plate(plate) && (string)k.Attribute("transactiecode") == code)
             ?? throw new SoapFault("RdwException", "Geen keuring van kenteken " + plate + " met transactiecode " + code + ".");
         var lines = new List<string> { "APK-rapport", "" };
         lines.AddRange(inspection.Attributes().Select(a => a.Name.LocalName + ": " + a.Value));

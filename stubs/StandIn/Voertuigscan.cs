@@ -8,8 +8,6 @@ public static class Voertuigscan
 {
     private static readonly XNamespace Vs = "http://nsp.rdc.nl/RDC/voertuigscan";
 
-    private static string Plate(string kenteken) => (kenteken ?? "").Replace("-", "").ToUpperInvariant();
-
     /// <summary>
     /// The vehicle of the query's Kenteken (dashes and case ignored). Each block under Gegevens
     /// brings its part of the answer; an unknown plate answers a Berichtstatus with one Fout.
@@ -20,7 +18,7 @@ public static class Voertuigscan
         var query = request.Element(Vs + "VoertuigscanQuery");
         var kenteken = (string)query?.Element(Vs + "Kenteken");
         var vehicle = Data.Root.Element("voertuigscan")?.Elements("voertuig")
-            .FirstOrDefault(v => Plate((string)v.Attribute("kenteken")) == Plate(kenteken));
+            .FirstOrDefault(v => Data.Plate((string)v.Attribute("kenteken")) == Data.Plate(kenteken));
         if (vehicle == null)
             return new XElement(Vs + "opvragenVoertuigscanPELRAVELAntw",
                 new XElement(Vs + "Berichtstatus", new XElement(Vs + "Foutlijst", new XElement(Vs + "Fout",
