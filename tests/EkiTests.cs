@@ -25,7 +25,7 @@ namespace Tests
             };
         }
 
-        private static ROBAPKVoertuiggebrek Gebrek(ROBAPKAfkeur afkeur, string id)
+        private static ROBAPKVoertuiggebrek Gebrek(IROBAPKAfkeur afkeur, string id)
         {
             var gebrek = afkeur.CreateVoertuigGebrek();
             gebrek.defectid = id;
@@ -80,7 +80,7 @@ namespace Tests
         [Fact]
         public void Afkeur_defect_list_adds_removes_and_clears()
         {
-            var afkeur = new ROBAPKAfkeur();
+            IROBAPKAfkeur afkeur = new ROBAPKAfkeur();
             afkeur.AddVoertuigGebrek(Gebrek(afkeur, "205"));
             afkeur.AddVoertuigGebrek(Gebrek(afkeur, "530"));
             afkeur.RemoveVoertuigGebrek(0);
@@ -167,7 +167,7 @@ namespace Tests
         [Fact]
         public void OpvrTechGegKeuringWS_answers_the_technical_data_and_the_most_common_defects()
         {
-            var keuring = new OpvrTechGegKeuring
+            IOpvrTechGegKeuring keuring = new OpvrTechGegKeuring
             {
                 kenteken = "AB-12-CD", meldcode = "4711", kinummermelding = "123456", rdcnummer = "123456", acc = true,
                 certificatepath = StandIn.ClientCertificate, certificatepassword = StandIn.ClientCertificatePassword,

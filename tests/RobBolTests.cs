@@ -101,7 +101,7 @@ namespace Tests
             Bol.AddActiviteit(Activity("2001", "180"));
             var number = Bol.AanvragenWO(WorkOrder()).Opdrachtnummer;
 
-            var renmetra = RobEfTests.Interface();
+            IROBEFInterface renmetra = RobEfTests.Interface();
             var request = renmetra.CreateBOLStatusAanvraagRequest();
             request.Gebruiker = "1";
             request.NummerLeasemaatschappij = "100";

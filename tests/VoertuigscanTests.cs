@@ -21,7 +21,7 @@ namespace Tests
                 rdcnummer = "12345",
             };
 
-            var result = scan.VTSopvragen();
+            IIXMERIO_WS_RESPONSE result = scan.VTSopvragen();
 
             Assert.Equal("WVWZZZAUZKW123456", result.chassisnummer);
             Assert.Equal("AB-12-CD", result.kenteken);

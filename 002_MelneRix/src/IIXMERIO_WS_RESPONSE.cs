@@ -186,5 +186,8 @@ namespace MelneRix
         /// </summary>
         [DispId(1051)]
         string apkdatum { get; set; }
+
+        [DispId(1052)]
+        string leeggewicht { get; set; }
     }
 }

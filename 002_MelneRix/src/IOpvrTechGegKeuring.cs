@@ -79,6 +79,12 @@ namespace MelneRix
         /// </summary>
         [DispId(1100)]
         OpvrTechGegKeuringResponse OpvrTechGegKeuringWS();
+
+        [DispId(1101)]
+        int GetBijzonderhedenCount();
+
+        [DispId(1102)]
+        bijzonderheidRDWclass GetBijzonderheden(int i);
         #endregion
     }
 

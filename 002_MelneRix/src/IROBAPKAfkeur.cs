@@ -213,6 +213,24 @@ namespace MelneRix
         /// </summary>
         [DispIdAttribute(1102)]
         ROBAPKVoertuiggebrek CreateVoertuigGebrek();
+
+        /// <summary>
+        /// Takes a position in VoertuigGebrek; no range check is declared here.
+        /// </summary>
+        [DispIdAttribute(1103)]
+        void RemoveVoertuigGebrek(int Indexnummer);
+
+        /// <summary>
+        /// Empties the defect list so the object can be used again.
+        /// </summary>
+        [DispIdAttribute(1104)]
+        void ClearVoertuigGebrek();
+
+        /// <summary>
+        /// Lets COM clients that cannot read array lengths loop over the defects.
+        /// </summary>
+        [DispIdAttribute(1105)]
+        int CountVoertuigGebrek();
         #endregion
     }
 }

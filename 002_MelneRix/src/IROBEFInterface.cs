@@ -79,6 +79,18 @@ namespace MelneRix
         BOLStatusAanvraagResponse StatusAanvraag(BOLStatusAanvraagRequest value);
 
         /// <summary>
+        /// GetActiviteitenCount retrieves the number of activities of the status request
+        /// </summary>
+        [DispId(2022)]
+        int GetActiviteitenCount();
+
+        /// <summary>
+        /// GetActiviteiten retrieves the activity at a given index
+        /// </summary>
+        [DispId(2023)]
+        WOActiviteitenResponseClsNAV GetActiviteiten(int i);
+
+        /// <summary>
         /// CreateInvoice creates and fills a new RENMETRA.CreateInvoiceRequest object
         /// </summary>
         [DispId(2002)]
