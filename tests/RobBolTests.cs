@@ -193,7 +193,7 @@ namespace Tests
             return new WOClsNAV
             {
                 Username = StandIn.User, Password = StandIn.Password, NummerLeasemaatschappij = "100", NummerLeverancier = "12345",
-                Kenteken = "AB-12-CD", WerkbonNummer = "WB-T", DatumStartReparatie = new DateTime(2026, 12, 3), KMstand = "45000",
+                Kenteken = "AB-12-CD", WerkbonNummer = "WB-T", DatumStartReparatie = new DateTime(2026, 12, 14), KMstand = "45000",
                 RedenNietFactureren = "Garantie", ContactPersoonLeverancier = "Jan"
             };
         }

@@ -518,11 +518,10 @@ namespace MelneRix
 
 
                 DateTime Dstart;
-                // The start date is formatted as day/month/year and then parsed with the current
-                // culture. On a month-first culture, day and month swap, or parsing throws when
-                // the day is above 12.
+                // The start date is formatted as day/month/year and read back with the same
+                // pattern and culture.
                 var tim = string.Format("{0:d/M/yyyy}", WOClsNAVvalue.DatumStartReparatie);
-                Dstart = Convert.ToDateTime(tim);
+                Dstart = DateTime.ParseExact(tim, "d/M/yyyy", System.Globalization.CultureInfo.CurrentCulture);
 
                 WoClass.Opdracht.DatumStartReparatie = Dstart;
                 WoClass.Opdracht.DuurReparatie = Convert.ToUInt32(WOClsNAVvalue.DuurReparatie);
