@@ -55,6 +55,8 @@ namespace Tests
             Assert.Equal(80f, order.AmountInvoicedExclVAT);
             Assert.True(order.AmountInvoicedExclVATSpecified);
             Assert.DoesNotContain(OpenOrders(renmetra, "12345"), o => o.WorkOrderNo == "6001");
+            Assert.Empty(OpenOrders(renmetra, "99999"));
+            Assert.Equal(0, renmetra.GetErrorCount());
         }
 
         [Fact]

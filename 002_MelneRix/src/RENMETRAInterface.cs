@@ -309,26 +309,29 @@ namespace MelneRix
 
                     MelneRix.OpenWorkOrderTest.OVERZICHTNIETGEFACTUREERDRESPONSE response = Service.overzicht_niet_gefac_werkopdr(openworkorderrequest);
 
-                    foreach (MelneRix.OpenWorkOrderTest.OVERZICHTNIETGEFACTUREERDANTWWERKOPDRACHTNIETGEFACTUREERD workorder in response.WERKOPDRACHTNIETGEFACTUREERD)
+                    if (response.WERKOPDRACHTNIETGEFACTUREERD != null)
                     {
-                        WorkOrderToHandle order = new WorkOrderToHandle();
+                        foreach (MelneRix.OpenWorkOrderTest.OVERZICHTNIETGEFACTUREERDANTWWERKOPDRACHTNIETGEFACTUREERD workorder in response.WERKOPDRACHTNIETGEFACTUREERD)
+                        {
+                            WorkOrderToHandle order = new WorkOrderToHandle();
 
-                        order.Status = workorder.FACTUURSTATUSFACTUUR.ToString();
-                        order.LicenceNo = workorder.KENTEKENUITGEBREID;
-                        order.LeaseCompanyNo = workorder.LEASEMAATSCHAPPIJNUMMER;
-                        // The Specified flag is copied so the caller can tell an amount that is
-                        // really zero from one the service left out.
-                        order.AmountInvoicedExclVAT = (float)workorder.REEDSGEFACTUREERDBEDRAGEXBTW;
-                        order.AmountInvoicedExclVATSpecified = workorder.REEDSGEFACTUREERDBEDRAGEXBTWSpecified;
-                        order.CurrencyCode = (int)workorder.VALUTACODE;
-                        order.DocumentNo = workorder.WERKBONNUMMER;
-                        order.DocumentDate = workorder.WERKOPDRACHTDATUM;
-                        order.ToInvoice = workorder.WERKOPDRACHTFACTUREERBAAR;
-                        // The work order number is handed over as text, and SendInvoice parses it
-                        // back with Int64.Parse.
-                        order.WorkOrderNo = workorder.WERKOPDRACHTNUMMER.ToString();
+                            order.Status = workorder.FACTUURSTATUSFACTUUR.ToString();
+                            order.LicenceNo = workorder.KENTEKENUITGEBREID;
+                            order.LeaseCompanyNo = workorder.LEASEMAATSCHAPPIJNUMMER;
+                            // The Specified flag is copied so the caller can tell an amount that is
+                            // really zero from one the service left out.
+                            order.AmountInvoicedExclVAT = (float)workorder.REEDSGEFACTUREERDBEDRAGEXBTW;
+                            order.AmountInvoicedExclVATSpecified = workorder.REEDSGEFACTUREERDBEDRAGEXBTWSpecified;
+                            order.CurrencyCode = (int)workorder.VALUTACODE;
+                            order.DocumentNo = workorder.WERKBONNUMMER;
+                            order.DocumentDate = workorder.WERKOPDRACHTDATUM;
+                            order.ToInvoice = workorder.WERKOPDRACHTFACTUREERBAAR;
+                            // The work order number is handed over as text, and SendInvoice parses it
+                            // back with Int64.Parse.
+                            order.WorkOrderNo = workorder.WERKOPDRACHTNUMMER.ToString();
 
-                        _OrderList.Add(order);
+                            _OrderList.Add(order);
+                        }
                     }
                 }
                 catch (Exception ouch)
@@ -371,22 +374,25 @@ namespace MelneRix
 
                     MelneRix.OpenWorkOrder.OVERZICHTNIETGEFACTUREERDRESPONSE response = Service.overzicht_niet_gefac_werkopdr(openworkorderrequest);
 
-                    foreach (MelneRix.OpenWorkOrder.OVERZICHTNIETGEFACTUREERDANTWWERKOPDRACHTNIETGEFACTUREERD workorder in response.WERKOPDRACHTNIETGEFACTUREERD)
+                    if (response.WERKOPDRACHTNIETGEFACTUREERD != null)
                     {
-                        WorkOrderToHandle order = new WorkOrderToHandle();
+                        foreach (MelneRix.OpenWorkOrder.OVERZICHTNIETGEFACTUREERDANTWWERKOPDRACHTNIETGEFACTUREERD workorder in response.WERKOPDRACHTNIETGEFACTUREERD)
+                        {
+                            WorkOrderToHandle order = new WorkOrderToHandle();
 
-                        order.Status = workorder.FACTUURSTATUSFACTUUR.ToString();
-                        order.LicenceNo = workorder.KENTEKENUITGEBREID;
-                        order.LeaseCompanyNo = workorder.LEASEMAATSCHAPPIJNUMMER;
-                        order.AmountInvoicedExclVAT = (float)workorder.REEDSGEFACTUREERDBEDRAGEXBTW;
-                        order.AmountInvoicedExclVATSpecified = workorder.REEDSGEFACTUREERDBEDRAGEXBTWSpecified;
-                        order.CurrencyCode = (int)workorder.VALUTACODE;
-                        order.DocumentNo = workorder.WERKBONNUMMER;
-                        order.DocumentDate = workorder.WERKOPDRACHTDATUM;
-                        order.ToInvoice = workorder.WERKOPDRACHTFACTUREERBAAR;
-                        order.WorkOrderNo = workorder.WERKOPDRACHTNUMMER.ToString();
+                            order.Status = workorder.FACTUURSTATUSFACTUUR.ToString();
+                            order.LicenceNo = workorder.KENTEKENUITGEBREID;
+                            order.LeaseCompanyNo = workorder.LEASEMAATSCHAPPIJNUMMER;
+                            order.AmountInvoicedExclVAT = (float)workorder.REEDSGEFACTUREERDBEDRAGEXBTW;
+                            order.AmountInvoicedExclVATSpecified = workorder.REEDSGEFACTUREERDBEDRAGEXBTWSpecified;
+                            order.CurrencyCode = (int)workorder.VALUTACODE;
+                            order.DocumentNo = workorder.WERKBONNUMMER;
+                            order.DocumentDate = workorder.WERKOPDRACHTDATUM;
+                            order.ToInvoice = workorder.WERKOPDRACHTFACTUREERBAAR;
+                            order.WorkOrderNo = workorder.WERKOPDRACHTNUMMER.ToString();
 
-                        _OrderList.Add(order);
+                            _OrderList.Add(order);
+                        }
                     }
                 }
                 catch (Exception ouch)
