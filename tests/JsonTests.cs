@@ -53,7 +53,12 @@ namespace Tests
             Assert.True(new JSON().SerializeXmlNodePath(xml, json, true, ref error));
             Assert.Equal("{\n  \"a\": \" \",\n  \"b\": \"x\"\n}", File.ReadAllText(json).Replace("\r\n", "\n"));
             Assert.Equal("<r><a> </a><b>x</b></r>", File.ReadAllText(xml));
-            Assert.True(File.Exists(xml + ".temp"));
+
+            // A parent whose only content is a single-space child keeps that child.
+            var nested = Path.Combine(Folder, "nested.xml");
+            File.WriteAllText(nested, "<r><p><a> </a></p></r>");
+            Assert.True(new JSON().SerializeXmlNodePath(nested, json, true, ref error));
+            Assert.Equal("{\n  \"p\": {\n    \"a\": \" \"\n  }\n}", File.ReadAllText(json).Replace("\r\n", "\n"));
 
             Assert.True(new JSON().SerializeXmlNodePath(xml, json, false, ref error));
             Assert.Equal("{\n  \"a\": \"\",\n  \"b\": \"x\"\n}", File.ReadAllText(json).Replace("\r\n", "\n"));

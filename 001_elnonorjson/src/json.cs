@@ -94,15 +94,16 @@ namespace elnonor.json
                 {
                     var Document = XDocument.Load(XMLPath, LoadOptions.PreserveWhitespace);
                     
-                    // The marked copy goes to a sibling ".temp" file, so the caller's XML is never
-                    // rewritten and the later load reads this copy.
-                    XMLPath += ".temp";
+                    // The marked copy goes to a temporary file of its own, so the caller's XML is
+                    // never rewritten; the later load reads this copy and then deletes it.
+                    XMLPath = Path.GetTempFileName();
 
                     // Whitespace loading keeps single-space text, which the JSON writer would
                     // otherwise drop; each such element gets the sentinel so its space can be
-                    // restored later. Only a Value of exactly one space matches, so "  " or "\t"
-                    // pass through unchanged.
-                    foreach (var Node in Document.Descendants().Where(x => x.Value == " "))
+                    // restored later. Only an element without child elements whose Value is exactly
+                    // one space matches, so "  " or "\t" pass through unchanged and a parent keeps its
+                    // children.
+                    foreach (var Node in Document.Descendants().Where(x => !x.HasElements && x.Value == " "))
                         Node.Value = EmptyTag;
 
                     var T = new XmlWriterSettings
@@ -120,6 +121,8 @@ namespace elnonor.json
                 XMLDocument.XmlResolver = null;
 
                 XMLDocument.Load(XMLPath);
+                if (PreserveWhiteSpace)
+                    File.Delete(XMLPath);
 
                 // The false argument overwrites any existing JSON file instead of appending.
                 using (var Writer = new StreamWriter(JSONPath, false))
