@@ -81,6 +81,11 @@ namespace Tests
         {
             var answer = new ROBBOLInterface().RegisterMileage(Okr("AB-12-CD", "40000", "https://rdwservices.rdc.nl/okr/3.1"));
             Assert.Contains("lager", answer);
+
+            // A fault without detail, such as a refused password, gives its message.
+            var refused = Okr("AB-12-CD", "60000", "https://rdwservices.rdc.nl/okr/3.1");
+            refused.Password = "fout";
+            Assert.Equal("The security token could not be authenticated.", new ROBBOLInterface().RegisterMileage(refused));
         }
 
         [Fact]

@@ -38,7 +38,7 @@ namespace Tests
         }
 
         [Fact]
-        public void OpvragenContractWS_answers_the_contract_and_its_tyres_and_an_unknown_plate_the_empty_response()
+        public void OpvragenContractWS_answers_the_contract_and_its_tyres_and_reports_an_unknown_plate()
         {
             var contract = Bol.OpvragenContractWS(ContractRequest("AB-12-CD"));
             Assert.Equal("100", contract.NummerLeasemaatschappij);
@@ -49,11 +49,11 @@ namespace Tests
             Assert.Equal(2, Bol.GetBandenCount());
             Assert.Equal("205", Bol.GetBanden(1).BandBreedte);
             Assert.Equal("Z", Bol.GetBanden(1).BandSeizoensIndi);
+            Bol.OpvragenContractWS(ContractRequest("AB-12-CD"));
+            Assert.Equal(2, Bol.GetBandenCount());
 
-            var unknown = new ROBBOLInterface();
-            var empty = unknown.OpvragenContractWS(ContractRequest("ZZ-99-ZZ"));
-            Assert.Null(empty.Kenteken);
-            Assert.Equal(0, unknown.GetBandenCount());
+            // The unknown plate's fault goes to a message box, which throws here: the tests run without a display.
+            Assert.Throws<TypeInitializationException>(() => new ROBBOLInterface().OpvragenContractWS(ContractRequest("ZZ-99-ZZ")));
         }
 
         [Fact]
@@ -62,7 +62,7 @@ namespace Tests
             Bol.opvragenBandenWS(TyreRequest(""));
             Assert.Equal(3, Bol.GetTyreCount());
 
-            var brand = new ROBBOLInterface();
+            var brand = Bol;
             brand.opvragenBandenWS(TyreRequest("MI"));
             Assert.Equal(new[] { "Z", "W" }, Enumerable.Range(0, brand.GetTyreCount()).Select(i => brand.GetTyre(i).BandSeizoensIndi));
             Assert.Equal("205/55R16 91H", brand.GetTyre(1).BandOmschrijving);
@@ -80,7 +80,7 @@ namespace Tests
             Assert.Equal("DeelsAkkoord", answer.StatusOpdrachtLeverancier);
             Assert.True(answer.WerkOpdrachtFactureerbaar);
             Assert.Equal(2, Bol.GetActiviteitenCount());
-            Assert.Equal("Akkoord 00", Bol.GetActiviteiten(0).StatusActiviteit + " " + Bol.GetActiviteiten(0).RedenAfwijzingCodeLev);
+            Assert.Equal("Akkoord ", Bol.GetActiviteiten(0).StatusActiviteit + " " + Bol.GetActiviteiten(0).RedenAfwijzingCodeLev);
             Assert.Equal("Afgewezen 01", Bol.GetActiviteiten(1).StatusActiviteit + " " + Bol.GetActiviteiten(1).RedenAfwijzingCodeLev);
 
             var renmetra = RobEfTests.Interface();
@@ -114,8 +114,13 @@ namespace Tests
             Assert.True(status.Werkopdrachtfactureerbaar);
             Assert.Equal(1, renmetra.GetActiviteitenCount());
             var activity = renmetra.GetActiviteiten(0);
-            Assert.Equal("2001 BO-2001 180.00 Akkoord 00", string.Join(" ", activity.Activiteit, activity.BackOfficeActIdent,
+            Assert.Equal("2001 BO-2001 180.00 Akkoord ", string.Join(" ", activity.Activiteit, activity.BackOfficeActIdent,
                 activity.BedragActiviteit, activity.StatusActiviteit, activity.RedenAfwijzingCodeLev));
+
+            // The next order, without activities, answers its status and no activities of the one before.
+            request.OpdrachtNummer = new ROBBOLInterface().AanvragenWO(WorkOrder()).Opdrachtnummer;
+            Assert.Equal(request.OpdrachtNummer, renmetra.StatusAanvraag(request).Opdrachtnummer);
+            Assert.Equal(0, renmetra.GetActiviteitenCount());
         }
 
         [Fact]
@@ -140,7 +145,7 @@ namespace Tests
             var answer = Bol.AanvragenVV(ReplacementVehicle("AB-12-CD"));
             Assert.Equal("100", answer.NummerLeaseMaatschappij);
             Assert.Equal("145.00", answer.TotaalBedragOpdracht);
-            Assert.Equal("9001 Akkoord 00", answer.Activiteit + " " + answer.StatusActiviteit + " " + answer.RedenAfwijzingCodeLev);
+            Assert.Equal("9001 Akkoord ", answer.Activiteit + " " + answer.StatusActiviteit + " " + answer.RedenAfwijzingCodeLev);
 
             var refused = Bol.AanvragenVV(ReplacementVehicle("12-XYZ-3"));
             Assert.Equal("Afgewezen 02", refused.StatusActiviteit + " " + refused.RedenAfwijzingCodeLev);
@@ -174,6 +179,12 @@ namespace Tests
             var order = WorkOrder();
             order.SeizoensIndiTeMonterenBand = "W";
             Assert.Equal("Te monteren: 1; Te demonteren: 1", Bol.AanvragenWO(order).RedenSignaal);
+            Assert.Equal(1, Bol.GetActiviteitenCount());
+
+            // A spare-tyre block goes without tyres to change too.
+            var spare = WorkOrder();
+            spare.ReserveBandIsNoodband = true;
+            Assert.Null(new ROBBOLInterface().AanvragenWO(spare).RedenSignaal);
         }
 
         private static string[] OpenOrders(RENMETRAInterface renmetra)

@@ -65,6 +65,8 @@ namespace Tests
             var renmetra = Interface();
             var folder = renmetra.GetRENMETRAFolder();
             File.Delete(Path.Combine(folder, "response.xml"));
+            // The error of a failed invoice does not outlive the next, successful one.
+            renmetra.SendInvoice(Invoice(renmetra, "4040", "12345", 121));
 
             var response = renmetra.SendInvoice(Invoice(renmetra, "5001", "12345", 121));
 

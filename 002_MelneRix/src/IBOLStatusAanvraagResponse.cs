@@ -61,11 +61,7 @@ namespace MelneRix
 		[DispId(1016)]
 		string FactuurStatusWerkopdracht { get; set; }
 
-		/// <summary>
-		/// DispId 1015 is also used by FactuurStatusFactuur. Under IDispatch a call by this id
-		/// reaches only one of the two members.
-		/// </summary>
-		[DispId(1015)]
+		[DispId(1019)]
 		string MededelingLMofBeh { get; set; }
 
 		[DispId(1017)]

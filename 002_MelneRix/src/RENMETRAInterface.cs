@@ -7,6 +7,7 @@ using MelneRix.CreateInvoice;
 using MelneRix.APKEKI22;
 using MelneRix.OpenWorkOrderTest;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 using System.Xml.Serialization;
@@ -29,7 +30,7 @@ namespace MelneRix
         List<WorkOrderToHandle> _OrderList;
         /// <summary>
         /// Holds the last reported error message, cut into pieces of at most 250 characters by
-        /// ProcError. Only ProcError clears it.
+        /// ProcError. The calls that report into it clear it when they start.
         /// </summary>
         List<string> _ErrorList;
         /// <summary>
@@ -44,8 +45,7 @@ namespace MelneRix
         bool _UseTestService;
 
         /// <summary>
-        /// StatusAanvraag adds to this list and this class never clears it, so activities from
-        /// earlier status requests stay in it.
+        /// Each call to StatusAanvraag replaces the contents of this list.
         /// </summary>
         List<WOActiviteitenResponseClsNAV> ActiviteitResponseList;
 
@@ -141,6 +141,7 @@ namespace MelneRix
         {
             opvragenOpdrachtStatusAntw OrderStatusAnswer = new opvragenOpdrachtStatusAntw();
             BOLStatusAanvraagResponse response = new BOLStatusAanvraagResponse();
+            ActiviteitResponseList.Clear();
             try
             {
                 opvragenOpdrachtStatus OrderStatusRequest = new opvragenOpdrachtStatus();
@@ -193,23 +194,28 @@ namespace MelneRix
                 }
                 OrderStatusAnswer = Service.opvragenOpdrachtStatus(OrderStatusRequest);
 
-                response.Werkopdrachtfactureerbaar = OrderStatusAnswer.Opdracht.WerkOpdrachtFactureerbaar;
-                response.Opdrachtnummer = Convert.ToString(OrderStatusAnswer.Opdracht.OpdrachtNummer);
-                response.FactuurStatusFactuur = Convert.ToString(OrderStatusAnswer.Opdracht.FactuurStatusFactuur);
-                response.FactuurStatusWerkopdracht = Convert.ToString(OrderStatusAnswer.Opdracht.FactuurStatusWerkOpdracht);
-                response.StatusOpdrachtLeverancier = Convert.ToString(OrderStatusAnswer.Opdracht.StatusOpdrachtLeverancier);
-
                 if (OrderStatusAnswer.Opdracht != null)
                 {
-                    foreach (OpdrachtOpdrachtActiviteit Activiteit in OrderStatusAnswer.Opdracht.Items)
+                    response.Werkopdrachtfactureerbaar = OrderStatusAnswer.Opdracht.WerkOpdrachtFactureerbaar;
+                    response.Opdrachtnummer = Convert.ToString(OrderStatusAnswer.Opdracht.OpdrachtNummer);
+                    response.FactuurStatusFactuur = Convert.ToString(OrderStatusAnswer.Opdracht.FactuurStatusFactuur);
+                    response.FactuurStatusWerkopdracht = Convert.ToString(OrderStatusAnswer.Opdracht.FactuurStatusWerkOpdracht);
+                    response.StatusOpdrachtLeverancier = Convert.ToString(OrderStatusAnswer.Opdracht.StatusOpdrachtLeverancier);
+
+                    // An order without activities has no Items; an accepted activity may come
+                    // without rejection codes.
+                    if (OrderStatusAnswer.Opdracht.Items != null)
                     {
-                        WOActiviteitenResponseClsNAV WOActiviteitenResponse = new WOActiviteitenResponseClsNAV();
-                        WOActiviteitenResponse.Activiteit = Activiteit.Activiteit;
-                        WOActiviteitenResponse.BackOfficeActIdent = Activiteit.BackOfficeActiviteitIdentificatie;
-                        WOActiviteitenResponse.BedragActiviteit = Convert.ToString(Activiteit.BedragActiviteit);
-                        WOActiviteitenResponse.RedenAfwijzingCodeLev = Activiteit.RedenAfwijzingCodeLev[0];
-                        WOActiviteitenResponse.StatusActiviteit = Convert.ToString(Activiteit.StatusActiviteit);
-                        ActiviteitResponseList.Add(WOActiviteitenResponse);
+                        foreach (OpdrachtOpdrachtActiviteit Activiteit in OrderStatusAnswer.Opdracht.Items)
+                        {
+                            WOActiviteitenResponseClsNAV WOActiviteitenResponse = new WOActiviteitenResponseClsNAV();
+                            WOActiviteitenResponse.Activiteit = Activiteit.Activiteit;
+                            WOActiviteitenResponse.BackOfficeActIdent = Activiteit.BackOfficeActiviteitIdentificatie;
+                            WOActiviteitenResponse.BedragActiviteit = Convert.ToString(Activiteit.BedragActiviteit);
+                            WOActiviteitenResponse.RedenAfwijzingCodeLev = Activiteit.RedenAfwijzingCodeLev?.FirstOrDefault();
+                            WOActiviteitenResponse.StatusActiviteit = Convert.ToString(Activiteit.StatusActiviteit);
+                            ActiviteitResponseList.Add(WOActiviteitenResponse);
+                        }
                     }
                 }
 
@@ -269,6 +275,7 @@ namespace MelneRix
             // The list is reset before the call, so after a failure GetOrderCount returns 0, not
             // the previous result.
             _OrderList = new List<WorkOrderToHandle>();
+            _ErrorList.Clear();
 
             // The test and production branches use separate generated proxy types with the same
             // field mapping. They report errors differently: the test branch shows a message box,
@@ -487,16 +494,18 @@ namespace MelneRix
                     System.IO.File.WriteAllText(XMLFilename, writer.GetStringBuilder().ToString());
                 }
 
-                foreach (TechnischeControlepunten punt in response.TechnischeControlepunten)
+                // A KI number or group without points gives no entries, a point without actions an
+                // empty GebrekActie.
+                foreach (TechnischeControlepunten punt in response.TechnischeControlepunten ?? new TechnischeControlepunten[0])
                 {
-                    foreach (Controlepunt punten in punt.Controlepunt)
+                    foreach (Controlepunt punten in punt.Controlepunt ?? new Controlepunt[0])
                     {
                         TechnContrPunten technische = new TechnContrPunten();
 
                         technische.Artikelnummer = punten.Artikelnummer;
                         // Only the first action per point is kept. Any further actions in the
                         // array are dropped.
-                        technische.GebrekActie = punten.GebrekActies[0]; //je hebt er maar 1
+                        technische.GebrekActie = punten.GebrekActies?.FirstOrDefault(); //je hebt er maar 1
                         technische.GebrekIdentificatie = punten.GebrekIdentificatie;
                         technische.GebrekOmschrijving = punten.GebrekOmschrijving;
 
@@ -543,6 +552,7 @@ namespace MelneRix
         /// </summary>
         public void GetNAPData(NAPRequest value)
         {
+            _ErrorList.Clear();
             try
             {
                 MelneRix.OKR.registrerenTellerstandVraag okrRequest = new MelneRix.OKR.registrerenTellerstandVraag();
@@ -653,6 +663,7 @@ namespace MelneRix
         public CreateInvoiceResponce SendInvoice(CreateInvoiceRequest value)
         {
             CreateInvoiceResponce response = new CreateInvoiceResponce();
+            _ErrorList.Clear();
 
             try
             {

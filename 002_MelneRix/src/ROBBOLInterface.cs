@@ -69,6 +69,7 @@ namespace MelneRix
                 mycls.VolgNummer = Convert.ToUInt32(NAVvalue.Volgnummer);
 
                 var bol = new BOL();
+                System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
                 // The password is sent hashed in a WS-Security UsernameToken, so it never travels
                 // as plain text in the SOAP header.
                 UsernameToken userToken = new UsernameToken(NAVvalue.Username, NAVvalue.Password, PasswordOption.SendHashed);
@@ -150,6 +151,7 @@ namespace MelneRix
 		    // The response object is created before the try so that a failure still returns it,
 		    // with whatever fields were filled before the exception, never null.
 		    var v = new ROBBOLOpvrContrNAVResponse ();
+		    BandList.Clear();
 		    try
 		    {
 		        var mc = new opvragenContract();
@@ -174,7 +176,7 @@ namespace MelneRix
                 response = bol.opvragenContract(mc);
 
                 // response.Contract is read without a null check. If it is missing, the resulting
-                // exception is caught and the partly filled v is returned.
+                // exception is caught, shown, and the partly filled v is returned.
                 v.AllSeasonVerplicht = response.Contract.AllSeasonVerplicht ;
                 v.AllSeasonVerplichtSpecified = response.Contract.AllSeasonVerplichtSpecified;
                 v.BandenAanvraagToegestaan = response.Contract.BandenAanvraagToegestaan ;
@@ -230,9 +232,8 @@ namespace MelneRix
                 v.WinterbandenInContract = response.Contract.WinterbandenInContract ;
                 v.WinterbandenInContractSpec = response.Contract.WinterbandenInContractSpecified ;
 
-                // Tyres from the contract are appended to BandList. It is never cleared here, so
-                // repeated calls on the same instance add to earlier results. Read them with
-                // GetBandenCount and GetBanden.
+                // Tyres from the contract go into BandList, which each call clears first. Read them
+                // with GetBandenCount and GetBanden.
                 if (response.Band != null)
                 { 
                    
@@ -260,8 +261,9 @@ namespace MelneRix
                 return v;
             }
 
-            catch (Exception )
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "ROBBOL Webservice melding");
                 return v;
             }
 		}
@@ -294,6 +296,7 @@ namespace MelneRix
 
         public void		    opvragenBandenWS(ROBBOLopvragenBandNAV NAVvalue)
 		{
+            TyreList.Clear();
             try
             {
                 var response = new opvragenBand();
@@ -324,7 +327,7 @@ namespace MelneRix
                 }
                 bo = bol.opvragenBand(response);
 
-                // Results are appended to TyreList without clearing it. Read them with
+                // Results go into TyreList, which each call clears first. Read them with
                 // GetTyreCount and GetTyre.
                 if (bo != null)
                 {
@@ -428,6 +431,7 @@ namespace MelneRix
         /// </summary>
         public WOClsNAVAntw AanvragenWO(WOClsNAV WOClsNAVvalue)
         {
+            ActiviteitResponseList.Clear();
             try
             {
                 var WoClass = new aanvragenWO();
@@ -470,6 +474,7 @@ namespace MelneRix
                 WoClass.Opdracht.SoftwarePakket = Ao7;
 
                 var bol = new BOL();
+                System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
 
                 var userToken = new UsernameToken(WOClsNAVvalue.Username, WOClsNAVvalue.Password, PasswordOption.SendHashed);
                 bol.RequestSoapContext.Security.Tokens.Add(userToken);
@@ -557,13 +562,13 @@ namespace MelneRix
                     WoClass.Opdracht.Banden.Band = BandenList.ToArray();
                 }
 
-                // A spare-tyre block is added when any of these three inputs is set. Writing it
-                // goes through Opdracht.Banden, which is only created above when BandenList is not
-                // empty.
+                // A spare-tyre block is added when any of these three inputs is set. It goes into
+                // Opdracht.Banden, which is created here when no tyres were added.
                 if (!string.IsNullOrEmpty(WOClsNAVvalue.AantalIngenomenBanden) ||
                     WOClsNAVvalue.ReserveBandIsNoodband || WOClsNAVvalue.ReserveWielInzetbaar)
                 {
                     var reserveBandItem = new aanvragenWOOpdrachtBandenReserveBand();
+                    WoClass.Opdracht.Banden = WoClass.Opdracht.Banden ?? new aanvragenWOOpdrachtBanden();
                     WoClass.Opdracht.Banden.ReserveBand = reserveBandItem;
 
                     WoClass.Opdracht.Banden.ReserveBand.AantalIngenomenBanden =
@@ -632,9 +637,8 @@ namespace MelneRix
                     Convert.ToString(WoResult.Opdracht.WerkOpdrachtGewijzigdNaFactuur);
 
 
-                // Each returned activity is appended to ActiviteitResponseList. The list is never
-                // cleared in this class, so results from earlier calls on the same instance stay
-                // in front of these.
+                // Each returned activity is appended to ActiviteitResponseList, which this call
+                // cleared first, so it holds this order's activities only.
                 if (WoResult.Opdracht.Items != null)
                 {
                     foreach (OpdrachtOpdrachtActiviteit containingitem in WoResult.Opdracht.Items)
@@ -644,9 +648,9 @@ namespace MelneRix
                         bullshit.BackOfficeActIdent = containingitem.BackOfficeActiviteitIdentificatie;
                         bullshit.BedragActiviteit = Convert.ToString(containingitem.BedragActiviteit);
                         bullshit.BedragActiviteitSpecified = containingitem.BedragActiviteitSpecified;
-                        // Only the first rejection code per activity is kept. Indexing assumes the
-                        // array has at least one element.
-                        bullshit.RedenAfwijzingCodeLev = containingitem.RedenAfwijzingCodeLev[0];
+                        // Only the first rejection code per activity is kept; an accepted activity may
+                        // have none.
+                        bullshit.RedenAfwijzingCodeLev = containingitem.RedenAfwijzingCodeLev?.FirstOrDefault();
                         bullshit.StatusActiviteit = Convert.ToString(containingitem.StatusActiviteit);
 
                         ActiviteitResponseList.Add(bullshit);
@@ -1047,7 +1051,7 @@ namespace MelneRix
                     {
                         NavResponse.Activiteit = containingitem.Activiteit;
                         NavResponse.StatusActiviteit = Convert.ToString(containingitem.StatusActiviteit);
-                        NavResponse.RedenAfwijzingCodeLev = containingitem.RedenAfwijzingCodeLev[0];
+                        NavResponse.RedenAfwijzingCodeLev = containingitem.RedenAfwijzingCodeLev?.FirstOrDefault();
                     }
                 }
 
@@ -1142,7 +1146,7 @@ namespace MelneRix
                 }
 
                 // The returned string is either the registration timestamp, the SOAP fault detail
-                // text, or the inner exception text. Callers must tell these apart by content.
+                // text (or its message when it has no detail), or the exception text. Callers must tell these apart by content.
                 okrResult = bol.registrerenTellerstand(okrRequest);
 
                 if (okrTellerstandNAV.XMLDebugDirectory != "")
@@ -1171,11 +1175,12 @@ namespace MelneRix
                 {
                     MessageBox.Show(ex.Message + "\n" +
                                           " \n" +
-                                          ex.Detail.InnerText,"OKR Webservice melding", MessageBoxButtons.OK, MessageBoxIcon.Error,
+                                          ex.Detail?.InnerText,"OKR Webservice melding", MessageBoxButtons.OK, MessageBoxIcon.Error,
                                           MessageBoxDefaultButton.Button1, MessageBoxOptions.ServiceNotification);
                 }
-                // A SOAP fault returns the server's detail text instead of throwing.
-                return ex.Detail.InnerText;
+                // A SOAP fault returns the server's detail text, or its message when it has no
+                // detail, instead of throwing.
+                return ex.Detail?.InnerText ?? ex.Message;
             }
             catch (Exception ex)
             {
@@ -1190,9 +1195,9 @@ namespace MelneRix
 
                 }
 
-                // Other failures return the inner exception as text. With no inner exception this
-                // is an empty string.
-                return Convert.ToString(ex.InnerException);
+                // Other failures return the inner exception as text, or the message when there is
+                // no inner exception.
+                return ex.InnerException != null ? ex.InnerException.ToString() : ex.Message;
             }
         }
 

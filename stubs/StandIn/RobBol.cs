@@ -102,6 +102,7 @@ public static class RobBol
     /// Registers the order of the request for the lease company of the plate's contract, numbered
     /// when no number came, or cancels it (OpdrachtVervallen): a cancelled order leaves the open list.
     /// Activities of a known code are agreed unless a reason came with them; unknown codes are refused with reason code 01.
+    /// An agreed activity (reason 00 in the data) is answered without a rejection code.
     /// </summary>
     private static XElement Register(XElement opdracht, string kind, IEnumerable<(string Code, string BackOffice, decimal Amount, string Reason)> activities, string signal)
     {
@@ -175,7 +176,7 @@ public static class RobBol
                 new XElement(Rob + "Activiteit", (string)a.Attribute("code")),
                 new XElement(Rob + "BackOfficeActiviteitIdentificatie", (string)a.Attribute("backoffice")),
                 new XElement(Rob + "BedragActiviteit", (string)a.Attribute("amount")),
-                new XElement(Rob + "RedenAfwijzingCodeLev", (string)a.Attribute("reason")),
+                (string)a.Attribute("reason") == "00" ? null : new XElement(Rob + "RedenAfwijzingCodeLev", (string)a.Attribute("reason")),
                 new XElement(Rob + "StatusActiviteit", (string)a.Attribute("reason") == "00" ? "Akkoord" : "Afgewezen"))));
     }
 

@@ -1,5 +1,6 @@
 // Stand-in SOAP 1.1 endpoint: checks the WS-Security UsernameToken, hands the Body's first element
-// to the [Operation] method of that name and wraps its answer or fault in an envelope.
+// to the [Operation] method of that name and wraps its answer or fault in an envelope. A fault on the
+// security header carries no detail element, as SOAP 1.1 wants for header faults.
 using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
@@ -60,7 +61,7 @@ public static class Soap
             answer = new XElement(Envelope + "Fault",
                 new XElement("faultcode", e is SoapFault fault ? fault.Code : "Server"),
                 new XElement("faultstring", e.Message),
-                new XElement("detail", new XElement("melding", e.Message)));
+                e is SoapFault { Code: "FailedAuthentication" } ? null : new XElement("detail", new XElement("melding", e.Message)));
         }
         var response = new XElement(Envelope + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Envelope), new XElement(Envelope + "Body", answer));
         await context.Response.WriteAsync(response.ToString(SaveOptions.DisableFormatting), context.RequestAborted);
