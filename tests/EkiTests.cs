@@ -100,6 +100,9 @@ namespace Tests
             var response = wrongPassword.Verzend();
             Assert.Equal("The security token could not be authenticated.", response.rdwMelding);
             Assert.Null(response.transactiecodeErkenning);
+            var wrongCertificate = Afkeur("AB-12-CD");
+            wrongCertificate.clientCertificatePassword = "fout";
+            Assert.NotEmpty(wrongCertificate.Verzend().rdwMelding);
         }
 
         [Fact]
@@ -125,13 +128,13 @@ namespace Tests
             Assert.Contains("(Steekproefadres: Dorpsstraat 12 1234AB Ergens NL)", PdfText("AB-12-CD", response.transactiecodeErkenning));
         }
 
-        private IopvrAPKrapportAntw Report(string kenteken, string transactiecode)
+        private IopvrAPKrapportAntw Report(string kenteken, string transactiecode, string certificatePassword = StandIn.ClientCertificatePassword)
         {
             return new opvrAPKrapport
             {
                 Kenteken = kenteken, SoortErkenningKeuringsinst = "APKLicht", KINummerMelding = "123456", RDCNummer = "123456",
                 TransactiecodeErkenning = transactiecode, PathPDFfile = Folder + "/", CertificatePath = StandIn.ClientCertificate,
-                CertificatePassword = StandIn.ClientCertificatePassword, userName = StandIn.User, password = StandIn.Password, TestWS = true,
+                CertificatePassword = certificatePassword, userName = StandIn.User, password = StandIn.Password, TestWS = true,
             }.Verzend();
         }
 
@@ -162,6 +165,7 @@ namespace Tests
             var response = Report("AB-12-CD", "00000000");
             Assert.Equal("Geen keuring van kenteken AB-12-CD met transactiecode 00000000.", response.Foutmelding);
             Assert.False(File.Exists(Path.Combine(Folder, "AB-12-CD_00000000.pdf")));
+            Assert.NotEmpty(Report("AB-12-CD", "00000000", "fout").Foutmelding);
         }
 
         [Fact]
@@ -185,6 +189,8 @@ namespace Tests
             Assert.Equal(2, keuring.GetBijzonderhedenCount());
             Assert.Equal("205", keuring.GetBijzonderheden(0).volgnummer);
             Assert.Equal("Remlicht werkt niet", keuring.GetBijzonderheden(1).bijzonderheiddescription);
+            keuring.OpvrTechGegKeuringWS();
+            Assert.Equal(2, keuring.GetBijzonderhedenCount());
         }
 
         [Fact]
@@ -207,6 +213,12 @@ namespace Tests
                 new[] { first.Artikelnummer, first.GebrekActie, first.GebrekIdentificatie, first.GebrekOmschrijving });
             Assert.Equal("530", renmetra.GetDefectCode(2).GebrekIdentificatie);
             Assert.Equal(3, XDocument.Parse(File.ReadAllText(renmetra.XMLFilename)).Descendants().Count(e => e.Name.LocalName == "Controlepunt"));
+
+            // A group without points and a point without actions.
+            request.KINummer = "654321";
+            renmetra.GetListTechnControlePunten(request);
+            Assert.Equal(1, renmetra.DefectCount());
+            Assert.Null(renmetra.GetDefectCode(0).GebrekActie);
         }
     }
 }

@@ -115,6 +115,7 @@ namespace MelneRix
             opvrTechGeg.RDCNummer = rdcnummer;
             opvrTechGeg.Referentie = referentie;
             OpvrTechGegKeuringResponse tResponse = new OpvrTechGegKeuringResponse();
+            _topxgebrekList.Clear();
 
             // Errors are shown in a message box and not thrown, so on failure the caller still
             // gets a response object with its fields unset.
@@ -162,8 +163,8 @@ namespace MelneRix
                 tResponse.eegcarrosserietype = responseData.UitgebreideVoertuigGegevens.EegVoertuigCategorie;
                 tResponse.roetfilterverplicht = Convert.ToString(responseData.UitgebreideVoertuigGegevens.RoetfilterVerplicht);
 
-                // Defects are added to the list without clearing it first, so a second call on the
-                // same instance adds to the defects from the earlier call.
+                // The list was cleared at the start of this call, so it holds this vehicle's defects
+                // only.
                 if (responseData.TopXGebreken != null)
                 {
                     foreach (TopXGebrek ben in responseData.TopXGebreken)

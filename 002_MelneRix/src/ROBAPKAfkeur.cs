@@ -177,12 +177,6 @@ namespace MelneRix
             client.AllowAutoRedirect = true;
             client.UseDefaultCredentials = false;
 
-            // The certificate is loaded from the path on every call, so the password must match
-            // the file at send time.
-            X509Certificate clientCertificate = new X509Certificate(_clientCertificatePath, clientCertificatePassword);
-
-            client.ClientCertificates.Add(clientCertificate);
-
             // The user token goes into the WS-Security header as plain text. The channel is
             // protected only by the TLS set on the next line.
             client.RequestSoapContext.Security.Tokens.Add(new UsernameToken(userName, password, PasswordOption.SendPlainText));
@@ -282,6 +276,12 @@ namespace MelneRix
                 {
                     client.Url = "https://acc-rdwservices.rdc.nl/eki/2.10/acc";
                 }
+
+                // The certificate is loaded from the path on every call, so the password must match
+                // the file at send time; if it doesn't, that is reported through rdwMelding too.
+                X509Certificate clientCertificate = new X509Certificate(_clientCertificatePath, clientCertificatePassword);
+
+                client.ClientCertificates.Add(clientCertificate);
 
                 webresp = client.opvoerenMeldingAfkeuringAPK(APKAfkeuringData);
                 if (!string.IsNullOrEmpty(XMLDebugDirectory))

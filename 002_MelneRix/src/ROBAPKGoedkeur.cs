@@ -129,8 +129,6 @@ namespace MelneRix
                 client.Url = "https://acc-rdwservices.rdc.nl/eki/2.10/acc";
             }
 
-            X509Certificate clientCertificate = new X509Certificate(_clientCertificatePath, clientCertificatePassword);
-            client.ClientCertificates.Add(clientCertificate);
             client.RequestSoapContext.Security.Tokens.Add(new UsernameToken(userName, password, PasswordOption.SendPlainText));
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
@@ -203,6 +201,9 @@ namespace MelneRix
             APKgoedkeurRespone = new ROBGoedkeurResponse();
             try
             {
+                // A certificate that can't be read with its password is reported in rdwMelding.
+                X509Certificate clientCertificate = new X509Certificate(_clientCertificatePath, clientCertificatePassword);
+                client.ClientCertificates.Add(clientCertificate);
                 webresp = client.opvoerenMeldingGoedkeuringAPK(APKGoedkeuringData);
                 if (!string.IsNullOrEmpty(XMLDebugDirectory))
                 {

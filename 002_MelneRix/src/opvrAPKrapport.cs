@@ -64,33 +64,35 @@ namespace MelneRix
             {
                 eki.Url = "https://acc-rdwservices.rdc.nl/eki/2.10/acc";
             }
-            X509Certificate cert = new X509Certificate(CertificatePath, CertificatePassword);
-            eki.ClientCertificates.Add(cert);
-            eki.RequestSoapContext.Security.Tokens.Add(new
-                    UsernameToken(userName, password, PasswordOption.SendPlainText));
-            // This is a process-wide setting. It replaces the allowed protocols for every later
-            // connection, not only this call, and it is set after the proxy is created but before
-            // the request goes out.
-            System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
-
-            MelneRix.APKEKI22.opvragenAPKrapport APKrapportRequest = new MelneRix.APKEKI22.opvragenAPKrapport();
-            APKrapportRequest.Kenteken = Kenteken;
-            // Enum.Parse throws for a null value or an unknown name; the general catch turns that
-            // into Foutmelding.
-            APKrapportRequest.SoortErkenningKeuringsinstantie = (SoortErkenningKeuringsinstantie)Enum.Parse(typeof(MelneRix.APKEKI22.SoortErkenningKeuringsinstantie), SoortErkenningKeuringsinst);
-            APKrapportRequest.MeldingsdatumKeuringsinstantieSpecified = true;
-            // Date and time both take the current local time; the service reads them as separate
-            // fields.
-            APKrapportRequest.MeldingsdatumKeuringsinstantie = DateTime.Now;
-            APKrapportRequest.MeldingstijdKeuringsinstantieSpecified = true;
-            APKrapportRequest.MeldingstijdKeuringsinstantie = DateTime.Now;
-
-            APKrapportRequest.KINummerMelding = KINummerMelding;
-            APKrapportRequest.RDCNummer = RDCNummer;
-            APKrapportRequest.TransactiecodeErkenning = TransactiecodeErkenning;
             IopvrAPKrapportAntw response = new opvrAPKrapportAntw();
             try
             {
+                // A certificate that can't be read with its password lands in Foutmelding too.
+                X509Certificate cert = new X509Certificate(CertificatePath, CertificatePassword);
+                eki.ClientCertificates.Add(cert);
+                eki.RequestSoapContext.Security.Tokens.Add(new
+                        UsernameToken(userName, password, PasswordOption.SendPlainText));
+                // This is a process-wide setting. It replaces the allowed protocols for every later
+                // connection, not only this call, and it is set after the proxy is created but before
+                // the request goes out.
+                System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
+
+                MelneRix.APKEKI22.opvragenAPKrapport APKrapportRequest = new MelneRix.APKEKI22.opvragenAPKrapport();
+                APKrapportRequest.Kenteken = Kenteken;
+                // Enum.Parse throws for a null value or an unknown name; the general catch turns that
+                // into Foutmelding.
+                APKrapportRequest.SoortErkenningKeuringsinstantie = (SoortErkenningKeuringsinstantie)Enum.Parse(typeof(MelneRix.APKEKI22.SoortErkenningKeuringsinstantie), SoortErkenningKeuringsinst);
+                APKrapportRequest.MeldingsdatumKeuringsinstantieSpecified = true;
+                // Date and time both take the current local time; the service reads them as separate
+                // fields.
+                APKrapportRequest.MeldingsdatumKeuringsinstantie = DateTime.Now;
+                APKrapportRequest.MeldingstijdKeuringsinstantieSpecified = true;
+                APKrapportRequest.MeldingstijdKeuringsinstantie = DateTime.Now;
+
+                APKrapportRequest.KINummerMelding = KINummerMelding;
+                APKrapportRequest.RDCNummer = RDCNummer;
+                APKrapportRequest.TransactiecodeErkenning = TransactiecodeErkenning;
+
                 webresp = eki.opvragenAPKrapport(APKrapportRequest);
 
                 response.Kenteken = webresp.Kenteken;
@@ -112,9 +114,8 @@ namespace MelneRix
                     // file already exists.
                     File.Delete(fullName);
                 }
-                BinaryWriter write = new BinaryWriter(new FileStream(fullName, FileMode.CreateNew));
-                write.Write(x, 0, x.Length);
-                write.Close();
+                using (BinaryWriter write = new BinaryWriter(new FileStream(fullName, FileMode.CreateNew)))
+                    write.Write(x, 0, x.Length);
 
                 // The PDF is opened with the default viewer for .pdf files on this system.
                 System.Diagnostics.Process.Start(fullName);
