@@ -37,6 +37,12 @@ namespace Tests
                 new[] { result.aantalcylinders, result.cylinderinhoud, result.versnelling, result.vermogenkw, result.vermogenpk,
                     result.maxsnelheid, result.leeggewicht, result.totaalgewichtkg });
             Assert.Equal("e1*2007/46*0627*35", result.registratiecertificaat);
+
+            // A vehicle without type approval still gets its technical data.
+            scan.kenteken = "GV-771-K";
+            result = scan.VTSopvragen();
+            Assert.Equal(new[] { "8", "4951" }, new[] { result.aantalcylinders, result.cylinderinhoud });
+            Assert.Null(result.registratiecertificaat);
         }
 
         [Fact]

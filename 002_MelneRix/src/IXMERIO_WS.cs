@@ -24,8 +24,8 @@ namespace MelneRix
 		private opvragenVoertuigscanPELRAVEL opvragenIXMERIO;
 		private string _certificatepath;
 		/// <summary>
-		/// Kept as a field, so after a failed call the catch block can still read a fault list left
-		/// over from an earlier successful response.
+		/// Kept as a field and reset before each call, so after a failed call the catch block reads
+		/// only a fault list of this call's response.
 		/// </summary>
 		opvragenVoertuigscanPELRAVELAntw responseData = new opvragenVoertuigscanPELRAVELAntw();
 		public IXMERIO_WS()
@@ -63,9 +63,8 @@ namespace MelneRix
 		public string kilometerstand { get; set; }
 		/// <summary>
 		/// Calls the vehicle scan service for one licence plate and copies the result into a flat
-		/// record. Errors are shown in a message box and never rethrown, so a failure returns a
-		/// record with only some fields set, or none; callers cannot tell this from a vehicle with
-		/// no data.
+		/// record. Errors are shown in a message box and never rethrown; after a failure the method
+		/// returns null.
 		/// </summary>
 		public IXMERIO_WS_RESPONSE VTSopvragen()
 			{
@@ -104,6 +103,7 @@ namespace MelneRix
 			request.VoertuigscanQuery.Gegevens.Typekeuring = new Typekeuringblokken();
 			request.VoertuigscanQuery.Gegevens.Typekeuring.Certificeringgegevens = new empty();
 			IXMERIO_WS_RESPONSE myresult = new IXMERIO_WS_RESPONSE();
+			responseData = null;
 			try
 				{
 				responseData = service.opvragenVoertuigscanPELRAVEL(request);
@@ -157,21 +157,21 @@ namespace MelneRix
 					myresult.kmstand = responseData.Voertuigscan.NAPCheckgegevens.Kilometerstand;
 					}
 
-				// Typekeuringgegevens and Typegegevens themselves are not null-checked, so if
-				// either is missing the call throws.
-				if (responseData.Voertuigscan.Typekeuringgegevens.Typekeuringsgegevens != null)
+				// A vehicle without type approval or type data has no Typekeuringgegevens or
+				// Typegegevens; the other blocks are still read.
+				if (responseData.Voertuigscan.Typekeuringgegevens != null && responseData.Voertuigscan.Typekeuringgegevens.Typekeuringsgegevens != null)
 					{
 					myresult.modeljaar =
 						Convert.ToString(responseData.Voertuigscan.Typekeuringgegevens.Typekeuringsgegevens.BegindatumUitvoering.Date);
 					}
 
-				if (responseData.Voertuigscan.Typekeuringgegevens.Certificeringgegevens != null)
+				if (responseData.Voertuigscan.Typekeuringgegevens != null && responseData.Voertuigscan.Typekeuringgegevens.Certificeringgegevens != null)
 					{
 					myresult.registratiecertificaat =
 						Convert.ToString(responseData.Voertuigscan.Typekeuringgegevens.Certificeringgegevens.Certificering);
 					}
 
-				if (responseData.Voertuigscan.Typegegevens.TechnischeSpecificatie != null)
+				if (responseData.Voertuigscan.Typegegevens != null && responseData.Voertuigscan.Typegegevens.TechnischeSpecificatie != null)
 					{
 					myresult.aantalcylinders = responseData.Voertuigscan.Typegegevens.TechnischeSpecificatie.Cilinders.Value;
 					myresult.cylinderinhoud = responseData.Voertuigscan.Typegegevens.TechnischeSpecificatie.Cilinderinhoud.Value;
@@ -200,14 +200,17 @@ namespace MelneRix
 			catch (Microsoft.Web.Services3.SoapFormatException formatException)
 				{
 				MessageBox.Show(formatException.Message);
+				return null;
 				}
 			catch (Microsoft.Web.Services3.WseSoapHeaderException wseSOAPException)
 				{
 				MessageBox.Show(wseSOAPException.Message);
+				return null;
 				}
 			catch (Microsoft.Web.Services3.ResponseProcessingException responsePException)
 				{
 				MessageBox.Show(responsePException.Response.InnerText);
+				return null;
 				}
 			catch (System.Web.Services.Protocols.SoapException soapException)
 				{
@@ -221,6 +224,7 @@ namespace MelneRix
 					{
 					MessageBox.Show("Onverwachte fout: " + soapException.Code.Name + " -- " + soapException.Message, "RDC Webservice Response");
 					}
+				return null;
 				}
 			catch (System.Exception generalException)
 				{
@@ -229,6 +233,7 @@ namespace MelneRix
 					MessageBox.Show(responseData.Berichtstatus.Foutlijst[0].Foutmelding, "RDC Webservice Response");
 				else
 					MessageBox.Show(generalException.Message, "RDC Webservice Response");
+				return null;
 				}
 			return myresult;
 			}

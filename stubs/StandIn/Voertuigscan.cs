@@ -10,7 +10,8 @@ public static class Voertuigscan
 
     /// <summary>
     /// The vehicle of the query's Kenteken (dashes and case ignored). Each block under Gegevens
-    /// brings its part of the answer; an unknown plate answers a Berichtstatus with one Fout.
+    /// brings its part of the answer (type approval only for a vehicle with a certificering); an
+    /// unknown plate answers a Berichtstatus with one Fout.
     /// </summary>
     [Operation("opvragenVoertuigscanPELRAVEL")]
     public static XElement OpvragenVoertuigscanPELRAVEL(XElement request)
@@ -64,7 +65,7 @@ public static class Voertuigscan
                         Value("VersnellingenVooruit", "versnellingen"),
                         Value("LedigGewichtGeschat", "leeggewicht"),
                         Value("LedigGewichtMaximaal", "maxgewicht"))),
-                Block("Typekeuringgegevens", typekeuring != null,
+                Block("Typekeuringgegevens", typekeuring != null && vehicle.Attribute("certificering") != null,
                     Block("Typekeuringsgegevens", Asks(typekeuring, "Typekeuringsgegevens"), Value("BegindatumUitvoering", "begindatumuitvoering")),
                     Block("Certificeringgegevens", Asks(typekeuring, "Certificeringgegevens"), Value("Certificering", "certificering")))));
     }
