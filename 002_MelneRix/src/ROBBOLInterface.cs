@@ -1146,7 +1146,8 @@ namespace MelneRix
                 }
 
                 // The returned string is either the registration timestamp, the SOAP fault detail
-                // text (or its message when it has no detail), or the exception text. Callers must tell these apart by content.
+                // text (or its message when it has no detail), or the exception text. Callers must
+                // tell these apart by content.
                 okrResult = bol.registrerenTellerstand(okrRequest);
 
                 if (okrTellerstandNAV.XMLDebugDirectory != "")
