@@ -106,12 +106,12 @@ namespace elnonor.json
                     foreach (var Node in Document.Descendants().Where(x => !x.HasElements && x.Value == " "))
                         Node.Value = EmptyTag;
 
-                    var T = new XmlWriterSettings
+                    var Settings = new XmlWriterSettings
                     {
                         OmitXmlDeclaration = true
                     };
                     
-                    using (var Writer = XmlWriter.Create(XMLPath, T))
+                    using (var Writer = XmlWriter.Create(XMLPath, Settings))
                         Document.Save(Writer);
                 }
 
