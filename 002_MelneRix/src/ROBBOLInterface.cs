@@ -82,10 +82,7 @@ namespace MelneRix
                 {
                     bol.Url = "https://services.rob-net.nl/rob/1.0";
                 }
-                var response = new opvragenActiviteitenAntw();
-                response = bol.opvragenActiviteiten(mycls);
-
-                return response;
+                return bol.opvragenActiviteiten(mycls);
             }
             catch (Exception ex)
             {
@@ -172,8 +169,7 @@ namespace MelneRix
                     bol.Url = "https://services.rob-net.nl/rob/1.0";
                 }
 
-                var response = new opvragenContractAntw();
-                response = bol.opvragenContract(mc);
+                var response = bol.opvragenContract(mc);
 
                 // response.Contract is read without a null check. If it is missing, the resulting
                 // exception is caught, shown, and the partly filled v is returned.
@@ -299,17 +295,16 @@ namespace MelneRix
             TyreList.Clear();
             try
             {
-                var response = new opvragenBand();
+                var request = new opvragenBand();
                 // This 500-element array is replaced by the service result below. Its size does
                 // not limit how many tyres are read.
-                var bo = new opvragenBandAntwBandenSpecificatie[500];
-                var TyreItem = new ROBBOLopvragenBandAntwNAV();
-                response.Gebruiker = Convert.ToUInt32(NAVvalue.Gebruiker);
-                response.BandenSpecificatie = new opvragenBandBandenSpecificatie();
-                response.BandenSpecificatie.BandBreedte = Convert.ToUInt32(NAVvalue.SpecBandBreedte);
-                response.BandenSpecificatie.BandMerkCode = NAVvalue.SpecBandMerkCode;
-                response.BandenSpecificatie.VelgDiameter = Convert.ToUInt32(NAVvalue.SpecVelgDiameter);
-                response.BandenSpecificatie.VerhoudingBreedteHoogte = Convert.ToUInt32(NAVvalue.SpecVerhoudingBreedteHoogte);
+                var answer = new opvragenBandAntwBandenSpecificatie[500];
+                request.Gebruiker = Convert.ToUInt32(NAVvalue.Gebruiker);
+                request.BandenSpecificatie = new opvragenBandBandenSpecificatie();
+                request.BandenSpecificatie.BandBreedte = NAVvalue.SpecBandBreedte;
+                request.BandenSpecificatie.BandMerkCode = NAVvalue.SpecBandMerkCode;
+                request.BandenSpecificatie.VelgDiameter = NAVvalue.SpecVelgDiameter;
+                request.BandenSpecificatie.VerhoudingBreedteHoogte = NAVvalue.SpecVerhoudingBreedteHoogte;
 
                 var bol = new BOL();
 
@@ -325,35 +320,35 @@ namespace MelneRix
                 {
                     bol.Url = "https://services.rob-net.nl/rob/1.0";
                 }
-                bo = bol.opvragenBand(response);
+                answer = bol.opvragenBand(request);
 
                 // Results go into TyreList, which each call clears first. Read them with
                 // GetTyreCount and GetTyre.
-                if (bo != null)
+                if (answer != null)
                 {
-                    foreach (var items in bo)
+                    foreach (var item in answer)
                     {
-                        var bobe = new ROBBOLopvragenBandAntwNAV();
-                        bobe.BACCode = items.BACCode;
-                        bobe.BandBreedte = Convert.ToString(items.BandBreedte);
-                        bobe.BandenCategorie = Convert.ToString(items.BandenCategorie);
-                        bobe.BandenCategorieSpecified = items.BandenCategorieSpecified;
-                        bobe.BandMerkCode = items.BandMerkCode;
-                        bobe.BandOmschrijving = items.BandOmschrijving;
-                        bobe.BandSeizoensIndi = Convert.ToString(items.BandSeizoensIndi);
-                        bobe.BandSeizoensIndiSpecified = items.BandSeizoensIndiSpecified;
-                        bobe.EANCode = items.EANCode;
-                        bobe.LabelGeluidsProd = Convert.ToString(items.LabelGeluidsProd);
-                        bobe.LabelGeluidsProdSpecified = items.LabelGeluidsProdSpecified;
-                        bobe.LoadIndex = Convert.ToString(items.LoadIndex);
-                        bobe.LoadIndexSpecified = items.LoadIndexSpecified;
-                        bobe.ModelTypeProfielAanduiding = items.ModelTypeProfielAanduiding;
-                        bobe.SnelheidsIndicatieBand = items.SnelheidsIndicatieBand;
-                        bobe.TypeVolgnummer = Convert.ToString(items.TypeVolgnummer);
-                        bobe.VelgDiameter = Convert.ToString(items.VelgDiameter);
-                        bobe.VerhoudingBreedteHoogte = Convert.ToString(items.VerhoudingBreedteHoogte);
-                        bobe.BandStatus = Convert.ToString(items.BandStatus);
-                        TyreList.Add(bobe);
+                        var tyre = new ROBBOLopvragenBandAntwNAV();
+                        tyre.BACCode = item.BACCode;
+                        tyre.BandBreedte = Convert.ToString(item.BandBreedte);
+                        tyre.BandenCategorie = Convert.ToString(item.BandenCategorie);
+                        tyre.BandenCategorieSpecified = item.BandenCategorieSpecified;
+                        tyre.BandMerkCode = item.BandMerkCode;
+                        tyre.BandOmschrijving = item.BandOmschrijving;
+                        tyre.BandSeizoensIndi = Convert.ToString(item.BandSeizoensIndi);
+                        tyre.BandSeizoensIndiSpecified = item.BandSeizoensIndiSpecified;
+                        tyre.EANCode = item.EANCode;
+                        tyre.LabelGeluidsProd = Convert.ToString(item.LabelGeluidsProd);
+                        tyre.LabelGeluidsProdSpecified = item.LabelGeluidsProdSpecified;
+                        tyre.LoadIndex = Convert.ToString(item.LoadIndex);
+                        tyre.LoadIndexSpecified = item.LoadIndexSpecified;
+                        tyre.ModelTypeProfielAanduiding = item.ModelTypeProfielAanduiding;
+                        tyre.SnelheidsIndicatieBand = item.SnelheidsIndicatieBand;
+                        tyre.TypeVolgnummer = Convert.ToString(item.TypeVolgnummer);
+                        tyre.VelgDiameter = Convert.ToString(item.VelgDiameter);
+                        tyre.VerhoudingBreedteHoogte = Convert.ToString(item.VerhoudingBreedteHoogte);
+                        tyre.BandStatus = Convert.ToString(item.BandStatus);
+                        TyreList.Add(tyre);
                     }
                 }
             }
@@ -438,40 +433,32 @@ namespace MelneRix
                 var WoResult = new aanvragenWOAntw();
                 var NavResponse = new WOClsNAVAntw();
 
-                aanvragenWOOpdracht Ao = new aanvragenWOOpdracht();
-                WoClass.Opdracht = Ao;
+                WoClass.Opdracht = new aanvragenWOOpdracht();
 
                 // This 40-slot placeholder is used only when ActiviteitList is empty. Otherwise it
                 // is replaced further down by the list's contents.
-                var Ao1 = new aanvragenWOOpdrachtActiviteit[40];
-                WoClass.Opdracht.Items = Ao1;
+                WoClass.Opdracht.Items = new aanvragenWOOpdrachtActiviteit[40];
 
                 // The Banden and BandWissel containers are created only when their lists have
                 // entries. Later steps that fill them check the same counts.
                 if (BandenList.Count > 0)
                 {
-                    var Ao2 = new aanvragenWOOpdrachtBanden();
-                    WoClass.Opdracht.Banden = Ao2;
+                    WoClass.Opdracht.Banden = new aanvragenWOOpdrachtBanden();
 
-                    var Ao3 = new aanvragenWOOpdrachtBandenBand[25];
-                    WoClass.Opdracht.Banden.Band = Ao3;
+                    WoClass.Opdracht.Banden.Band = new aanvragenWOOpdrachtBandenBand[25];
                 }
 
                 if (TeMonterenBandList.Count > 0)
                 {
-                    var Ao4 = new aanvragenWOOpdrachtBandWissel();
-                    WoClass.Opdracht.BandWissel = Ao4;
+                    WoClass.Opdracht.BandWissel = new aanvragenWOOpdrachtBandWissel();
                 }
                 
 
-                var Ao5 = new aanvragenWOOpdrachtUrenOfKilometerTeller();
-                WoClass.Opdracht.UrenOfKilometerTeller = Ao5;
+                WoClass.Opdracht.UrenOfKilometerTeller = new aanvragenWOOpdrachtUrenOfKilometerTeller();
 
-                var Ao6 = new OpdrachtIdentificatie();
-                WoClass.Opdracht.OpdrachtIdentificatie = Ao6;
+                WoClass.Opdracht.OpdrachtIdentificatie = new OpdrachtIdentificatie();
 
-                var Ao7 = new SoftwarePakket();
-                WoClass.Opdracht.SoftwarePakket = Ao7;
+                WoClass.Opdracht.SoftwarePakket = new SoftwarePakket();
 
                 var bol = new BOL();
                 System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
@@ -503,9 +490,6 @@ namespace MelneRix
                     ItemsChoiceType.OpdrachtNummer
                 };
 
-                var OIdentificatie = new OpdrachtIdentificatie();
-                OIdentificatie.Items = ItemArray;
-                OIdentificatie.ItemsElementName = ItemChoices;
                 // The identification is sent as an XML choice: Items and ItemsElementName are
                 // parallel arrays, so element i of ItemChoices names element i of ItemArray. Both
                 // must keep the same length and order.
@@ -522,13 +506,11 @@ namespace MelneRix
                 WoClass.Opdracht.ContactPersoonLeverancier = WOClsNAVvalue.ContactPersoonLeverancier;
 
 
-                DateTime Dstart;
                 // The start date is formatted as day/month/year and read back with the same
                 // pattern and culture.
                 var tim = string.Format("{0:d/M/yyyy}", WOClsNAVvalue.DatumStartReparatie);
-                Dstart = DateTime.ParseExact(tim, "d/M/yyyy", System.Globalization.CultureInfo.CurrentCulture);
 
-                WoClass.Opdracht.DatumStartReparatie = Dstart;
+                WoClass.Opdracht.DatumStartReparatie = DateTime.ParseExact(tim, "d/M/yyyy", System.Globalization.CultureInfo.CurrentCulture);
                 WoClass.Opdracht.DuurReparatie = Convert.ToUInt32(WOClsNAVvalue.DuurReparatie);
                 WoClass.Opdracht.Kenteken = WOClsNAVvalue.Kenteken;
                 WoClass.Opdracht.MeldCode = Convert.ToUInt32(WOClsNAVvalue.MeldCode);
@@ -567,9 +549,8 @@ namespace MelneRix
                 if (!string.IsNullOrEmpty(WOClsNAVvalue.AantalIngenomenBanden) ||
                     WOClsNAVvalue.ReserveBandIsNoodband || WOClsNAVvalue.ReserveWielInzetbaar)
                 {
-                    var reserveBandItem = new aanvragenWOOpdrachtBandenReserveBand();
                     WoClass.Opdracht.Banden = WoClass.Opdracht.Banden ?? new aanvragenWOOpdrachtBanden();
-                    WoClass.Opdracht.Banden.ReserveBand = reserveBandItem;
+                    WoClass.Opdracht.Banden.ReserveBand = new aanvragenWOOpdrachtBandenReserveBand();
 
                     WoClass.Opdracht.Banden.ReserveBand.AantalIngenomenBanden =
                         Convert.ToUInt32(WOClsNAVvalue.AantalIngenomenBanden);
@@ -600,10 +581,10 @@ namespace MelneRix
                 NavResponse.FactuurStatusWerkOpdracht = Convert.ToString(WoResult.Opdracht.FactuurStatusWerkOpdracht);
                 NavResponse.FactuurStatusWerkOpdrachtSpec =
                     WoResult.Opdracht.FactuurStatusWerkOpdrachtSpecified;
-                NavResponse.GekoppeldeFacturen = Convert.ToString(WoResult.Opdracht.GekoppeldeFacturen);
+                NavResponse.GekoppeldeFacturen = WoResult.Opdracht.GekoppeldeFacturen;
                 NavResponse.Kenteken = WoResult.Opdracht.Kenteken;
-                NavResponse.NummerLeverancier = Convert.ToString(WoResult.Opdracht.NummerLeverancier);
-                NavResponse.Opdrachtnummer = Convert.ToString(WoResult.Opdracht.OpdrachtNummer);
+                NavResponse.NummerLeverancier = WoResult.Opdracht.NummerLeverancier;
+                NavResponse.Opdrachtnummer = WoResult.Opdracht.OpdrachtNummer;
                 NavResponse.ReactieDatum = WoResult.Opdracht.ReactieDatum;
                 NavResponse.ReactieDatumSpecified = WoResult.Opdracht.ReactieDatumSpecified;
                 NavResponse.ReactieTijd = WoResult.Opdracht.ReactieTijd;
@@ -634,7 +615,7 @@ namespace MelneRix
                 NavResponse.WerkOpdrachtFactureerbaarSpec =
                     WoResult.Opdracht.WerkOpdrachtFactureerbaarSpecified;
                 NavResponse.WerkOpdrachtGewijzigdNaFactuur =
-                    Convert.ToString(WoResult.Opdracht.WerkOpdrachtGewijzigdNaFactuur);
+                    WoResult.Opdracht.WerkOpdrachtGewijzigdNaFactuur;
 
 
                 // Each returned activity is appended to ActiviteitResponseList, which this call
@@ -643,17 +624,17 @@ namespace MelneRix
                 {
                     foreach (OpdrachtOpdrachtActiviteit containingitem in WoResult.Opdracht.Items)
                     {
-                        var bullshit = new WOActiviteitenResponseClsNAV();
-                        bullshit.Activiteit = containingitem.Activiteit;
-                        bullshit.BackOfficeActIdent = containingitem.BackOfficeActiviteitIdentificatie;
-                        bullshit.BedragActiviteit = Convert.ToString(containingitem.BedragActiviteit);
-                        bullshit.BedragActiviteitSpecified = containingitem.BedragActiviteitSpecified;
+                        var activiteitResponse = new WOActiviteitenResponseClsNAV();
+                        activiteitResponse.Activiteit = containingitem.Activiteit;
+                        activiteitResponse.BackOfficeActIdent = containingitem.BackOfficeActiviteitIdentificatie;
+                        activiteitResponse.BedragActiviteit = Convert.ToString(containingitem.BedragActiviteit);
+                        activiteitResponse.BedragActiviteitSpecified = containingitem.BedragActiviteitSpecified;
                         // Only the first rejection code per activity is kept; an accepted activity may
                         // have none.
-                        bullshit.RedenAfwijzingCodeLev = containingitem.RedenAfwijzingCodeLev?.FirstOrDefault();
-                        bullshit.StatusActiviteit = Convert.ToString(containingitem.StatusActiviteit);
+                        activiteitResponse.RedenAfwijzingCodeLev = containingitem.RedenAfwijzingCodeLev?.FirstOrDefault();
+                        activiteitResponse.StatusActiviteit = Convert.ToString(containingitem.StatusActiviteit);
 
-                        ActiviteitResponseList.Add(bullshit);
+                        ActiviteitResponseList.Add(activiteitResponse);
                     }
                 }
 
@@ -661,9 +642,9 @@ namespace MelneRix
 
             }
 
-            catch (Exception bol)
+            catch (Exception ex)
             {
-                MessageBox.Show(bol.Message, "ROBBOL Webservice melding");
+                MessageBox.Show(ex.Message, "ROBBOL Webservice melding");
                 return null;
             }
         }
@@ -675,42 +656,42 @@ namespace MelneRix
         /// </summary>
         public void AddActiviteit(WOActiviteitenClsNAV NewAct)
         {
-            var Actlist = new aanvragenWOOpdrachtActiviteit();
-            Actlist.Activiteit = NewAct.Activiteit;
+            var activiteit = new aanvragenWOOpdrachtActiviteit();
+            activiteit.Activiteit = NewAct.Activiteit;
 
             // Bewerking and DefectCode are left at their enum defaults when the input is empty.
             // Otherwise an unknown name throws.
             if (!string.IsNullOrEmpty(NewAct.Bewerking))
             {
-                Actlist.Bewerking = (Bewerking) Enum.Parse(typeof(Bewerking), NewAct.Bewerking);
+                activiteit.Bewerking = (Bewerking) Enum.Parse(typeof(Bewerking), NewAct.Bewerking);
             }
 
             if (!string.IsNullOrEmpty(NewAct.DefectCode))
             {
-                Actlist.DefectCode = (DefectCode) Enum.Parse(typeof(DefectCode), NewAct.DefectCode);
+                activiteit.DefectCode = (DefectCode) Enum.Parse(typeof(DefectCode), NewAct.DefectCode);
             }
 
-            Actlist.AantalOnderdelen = Convert.ToUInt32(NewAct.AantalOnderdelen);
-            Actlist.BackOfficeActiviteitIdentificatie = NewAct.BackOfficeActIdent;
-            Actlist.BedragActiviteit = Convert.ToDecimal(NewAct.BedragActiviteit);
-            Actlist.BedragActiviteitSpecified = NewAct.BedragActiviteitSpecified;
-            Actlist.KilometerStandNieuweTeller = Convert.ToUInt32(NewAct.KilometerstandNieuweTeller);
+            activiteit.AantalOnderdelen = Convert.ToUInt32(NewAct.AantalOnderdelen);
+            activiteit.BackOfficeActiviteitIdentificatie = NewAct.BackOfficeActIdent;
+            activiteit.BedragActiviteit = Convert.ToDecimal(NewAct.BedragActiviteit);
+            activiteit.BedragActiviteitSpecified = NewAct.BedragActiviteitSpecified;
+            activiteit.KilometerStandNieuweTeller = Convert.ToUInt32(NewAct.KilometerstandNieuweTeller);
 
             // The Specified flag is set together with the value, so the element is sent only when
             // a position was supplied.
             if (!string.IsNullOrEmpty(NewAct.PlaatsAanduiding1))
             {
-                Actlist.PlaatsAanduiding1 =
+                activiteit.PlaatsAanduiding1 =
                     (PlaatsAanduiding1) Enum.Parse(typeof(PlaatsAanduiding1), NewAct.PlaatsAanduiding1);
-                Actlist.PlaatsAanduiding1Specified = true;
+                activiteit.PlaatsAanduiding1Specified = true;
             }
             if (!string.IsNullOrEmpty(NewAct.PlaatsAanduiding2))
             {
-                Actlist.PlaatsAanduiding2 =
+                activiteit.PlaatsAanduiding2 =
                     (PlaatsAanduiding2) Enum.Parse(typeof(PlaatsAanduiding2), NewAct.PlaatsAanduiding2);
-                Actlist.PlaatsAanduiding2Specified = true;
+                activiteit.PlaatsAanduiding2Specified = true;
             }
-            ActiviteitList.Add(Actlist);
+            ActiviteitList.Add(activiteit);
         }
 
         public int GetActiviteitenCount()
@@ -865,14 +846,11 @@ namespace MelneRix
                 }
 
 
-                var vv = new aanvragenVVVervangendVervoer();
-                VervangendVervoerService.VervangendVervoer = vv;
+                VervangendVervoerService.VervangendVervoer = new aanvragenVVVervangendVervoer();
 
-                var vvItem = new OpdrachtIdentificatie();
-                VervangendVervoerService.VervangendVervoer.OpdrachtIdentificatie = vvItem;
+                VervangendVervoerService.VervangendVervoer.OpdrachtIdentificatie = new OpdrachtIdentificatie();
 
-                var swItem = new SoftwarePakket();
-                VervangendVervoerService.VervangendVervoer.SoftwarePakket = swItem;
+                VervangendVervoerService.VervangendVervoer.SoftwarePakket = new SoftwarePakket();
 
                 VervangendVervoerService.VervangendVervoer.AantalVrijeKilometers =
                     Convert.ToUInt32(AanvraagVVNav.aantalVrijeKilometers);
@@ -903,9 +881,6 @@ namespace MelneRix
                     ItemsChoiceType.OpdrachtNummer
                 };
 
-                var id = new OpdrachtIdentificatie();
-                id.Items = ItemArray;
-                id.ItemsElementName = ItemChoices;
                 // As in AanvragenWO, the two arrays pair element by element: lease company number
                 // first, then order number.
                 VervangendVervoerService.VervangendVervoer.OpdrachtIdentificatie.Items = ItemArray;
@@ -1007,12 +982,12 @@ namespace MelneRix
                 NavResponse.FactuurStatusWerkOpdracht = Convert.ToString(VervangendVervoerServiceResult.Opdracht.FactuurStatusWerkOpdracht);
                 NavResponse.FactuurStatusWerkOpdrachtSpec =
                     VervangendVervoerServiceResult.Opdracht.FactuurStatusWerkOpdrachtSpecified;
-                NavResponse.GekoppeldeFacturen = Convert.ToString(VervangendVervoerServiceResult.Opdracht.GekoppeldeFacturen);
+                NavResponse.GekoppeldeFacturen = VervangendVervoerServiceResult.Opdracht.GekoppeldeFacturen;
                 NavResponse.Kenteken = VervangendVervoerServiceResult.Opdracht.Kenteken;
                 NavResponse.MededelingLmOfBeheerder = Convert.ToString(VervangendVervoerServiceResult.Opdracht.MededelingLmOfBeheerder);
-                NavResponse.NummerLeaseMaatschappij = Convert.ToString(VervangendVervoerServiceResult.Opdracht.NummerLeasemaatschappij);
-                NavResponse.Opdrachtnummer = Convert.ToString(VervangendVervoerServiceResult.Opdracht.OpdrachtNummer);
-                NavResponse.NummerLeverancier = Convert.ToString(VervangendVervoerServiceResult.Opdracht.NummerLeverancier);
+                NavResponse.NummerLeaseMaatschappij = VervangendVervoerServiceResult.Opdracht.NummerLeasemaatschappij;
+                NavResponse.Opdrachtnummer = VervangendVervoerServiceResult.Opdracht.OpdrachtNummer;
+                NavResponse.NummerLeverancier = VervangendVervoerServiceResult.Opdracht.NummerLeverancier;
                 NavResponse.ReactieDatum = VervangendVervoerServiceResult.Opdracht.ReactieDatum;
                 NavResponse.ReactieDatumSpecified = VervangendVervoerServiceResult.Opdracht.ReactieDatumSpecified;
                 NavResponse.ReactieTijd = VervangendVervoerServiceResult.Opdracht.ReactieTijd;
@@ -1040,7 +1015,7 @@ namespace MelneRix
                 NavResponse.WerkOpdrachtFactureerbaarSpec =
                     VervangendVervoerServiceResult.Opdracht.WerkOpdrachtFactureerbaarSpecified;
                 NavResponse.WerkOpdrachtGewijzigdNaFactuur =
-                    Convert.ToString(VervangendVervoerServiceResult.Opdracht.WerkOpdrachtGewijzigdNaFactuur);
+                    VervangendVervoerServiceResult.Opdracht.WerkOpdrachtGewijzigdNaFactuur;
 
 
                 // Each returned activity overwrites the same three fields, so after the loop
@@ -1059,9 +1034,9 @@ namespace MelneRix
 
             }
 
-            catch (Exception bol)
+            catch (Exception ex)
             {
-                MessageBox.Show(bol.Message, "ROBBOL Webservice melding");
+                MessageBox.Show(ex.Message, "ROBBOL Webservice melding");
                 return null;
             }
         }
@@ -1076,10 +1051,9 @@ namespace MelneRix
             {
                 var okrRequest = new registrerenTellerstandVraag();
                 var okrResult = new registrerenTellerstandAntwoord();
-                var bol = new ServiceOKR();
+                var okr = new ServiceOKR();
 
-                var km = new Mileage();
-                okrRequest.tellerstand = km;
+                okrRequest.tellerstand = new Mileage();
                 okrRequest.bron = (Bron)Enum.Parse(typeof(Bron), okrTellerstandNAV.Bron);
                 okrRequest.kenteken = okrTellerstandNAV.Kenteken;
                 okrRequest.rdwBedrijfsnummer = okrTellerstandNAV.rdwBedrijfsnummer;
@@ -1094,34 +1068,34 @@ namespace MelneRix
                 // The client certificate is loaded from the given file and password. A wrong path
                 // or password throws here, before any request is sent.
                 var cert1 = new System.Security.Cryptography.X509Certificates.X509Certificate(okrTellerstandNAV.Certificate, okrTellerstandNAV.CertificatePassword);
-                bol.ClientCertificates.Add(cert1);
+                okr.ClientCertificates.Add(cert1);
 
                 System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
 
                 var userToken = new UsernameToken(okrTellerstandNAV.Username, okrTellerstandNAV.Password,
                     PasswordOption.SendHashed);
-                bol.RequestSoapContext.Security.Tokens.Add(userToken);
+                okr.RequestSoapContext.Security.Tokens.Add(userToken);
 
 
-                bol.Url = okrTellerstandNAV.Url;
+                okr.Url = okrTellerstandNAV.Url;
 
                 // An explicit Url from the client wins. The built-in addresses are used only when
                 // it is empty; the Test flag picks acceptance or production. A null Url skips this
                 // fallback.
-                if (bol.Url == "")
+                if (okr.Url == "")
                 {
                     if (okrTellerstandNAV.Test)
                     {
-                        bol.Url = "https://acc-rdwservices.rdc.nl/okr/3.1/acc";
+                        okr.Url = "https://acc-rdwservices.rdc.nl/okr/3.1/acc";
                     }
                     else
                     {
-                        bol.Url = "https://rdwservices.rdc.nl/okr/3.1";
+                        okr.Url = "https://rdwservices.rdc.nl/okr/3.1";
                     }
                 }
 
                 if (okrTellerstandNAV.Message)
-                    MessageBox.Show("url: " + bol.Url);
+                    MessageBox.Show("url: " + okr.Url);
 
                 if (okrTellerstandNAV.Message)
                 {
@@ -1129,7 +1103,7 @@ namespace MelneRix
                     var serializer = new XmlSerializer(okrRequest.GetType());
                     serializer.Serialize(stringwriter, okrRequest);
                     string xml = stringwriter.GetStringBuilder().ToString();
-                    MessageBox.Show("request xml:\n" + xml.ToString());
+                    MessageBox.Show("request xml:\n" + xml);
                 }
                 // When a debug directory is given, the request and response are written as XML
                 // files with a millisecond timestamp. An existing file of the same name is not
@@ -1148,7 +1122,7 @@ namespace MelneRix
                 // The returned string is either the registration timestamp, the SOAP fault detail
                 // text (or its message when it has no detail), or the exception text. Callers must
                 // tell these apart by content.
-                okrResult = bol.registrerenTellerstand(okrRequest);
+                okrResult = okr.registrerenTellerstand(okrRequest);
 
                 if (okrTellerstandNAV.XMLDebugDirectory != "")
                 {
