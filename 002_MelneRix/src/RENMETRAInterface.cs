@@ -153,8 +153,7 @@ namespace MelneRix
                 Service.RequestSoapContext.Security.Tokens.Add(Token);
 
                 //zet naar juist object (kon MicroSoft.net niet regelen )
-                OpdrachtIdentificatie id = new OpdrachtIdentificatie();
-                OrderStatusRequest.OpdrachtIdentificatie = id;
+                OrderStatusRequest.OpdrachtIdentificatie = new OpdrachtIdentificatie();
                 // Convert.ToUInt32 returns 0 for null, but throws on text that is not a number,
                 // negative or too large. That exception lands in the catch below.
                 OrderStatusRequest.Gebruiker = Convert.ToUInt32(value.Gebruiker);
@@ -173,9 +172,6 @@ namespace MelneRix
                 // in the same order, or the number will be serialized under the wrong element.
                 Object[] objectenarray = { NumberLeasem, OpdrachtNumm };
                 MelneRix.ROBBOLV28.ItemsChoiceType[] itemsChoiceType = { MelneRix.ROBBOLV28.ItemsChoiceType.NummerLeasemaatschappij, MelneRix.ROBBOLV28.ItemsChoiceType.OpdrachtNummer };
-                OpdrachtIdentificatie Item = new OpdrachtIdentificatie();
-                Item.Items = objectenarray;
-                Item.ItemsElementName = itemsChoiceType;
 
                 OrderStatusRequest.OpdrachtIdentificatie.Items = objectenarray;
 
@@ -197,7 +193,7 @@ namespace MelneRix
                 if (OrderStatusAnswer.Opdracht != null)
                 {
                     response.Werkopdrachtfactureerbaar = OrderStatusAnswer.Opdracht.WerkOpdrachtFactureerbaar;
-                    response.Opdrachtnummer = Convert.ToString(OrderStatusAnswer.Opdracht.OpdrachtNummer);
+                    response.Opdrachtnummer = OrderStatusAnswer.Opdracht.OpdrachtNummer;
                     response.FactuurStatusFactuur = Convert.ToString(OrderStatusAnswer.Opdracht.FactuurStatusFactuur);
                     response.FactuurStatusWerkopdracht = Convert.ToString(OrderStatusAnswer.Opdracht.FactuurStatusWerkOpdracht);
                     response.StatusOpdrachtLeverancier = Convert.ToString(OrderStatusAnswer.Opdracht.StatusOpdrachtLeverancier);
@@ -221,11 +217,11 @@ namespace MelneRix
 
                 return response;
             }
-            catch (Exception callemexException)
+            catch (Exception ex)
             {
                 // ServiceNotification shows the box on the active desktop even when the host
                 // process has no window of its own.
-                MessageBox.Show(callemexException.Message + "\n \n" + callemexException.InnerException, "RENMETRA: Foutmelding webservice", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.ServiceNotification);
+                MessageBox.Show(ex.Message + "\n \n" + ex.InnerException, "RENMETRA: Foutmelding webservice", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.ServiceNotification);
                 return null;
             }
         }
@@ -341,9 +337,9 @@ namespace MelneRix
                         }
                     }
                 }
-                catch (Exception ouch)
+                catch (Exception ex)
                 {
-                    MessageBox.Show(ouch.Message + "\n \n" + ouch.InnerException, "RENMETRA: Foutmelding webservice", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.ServiceNotification);
+                    MessageBox.Show(ex.Message + "\n \n" + ex.InnerException, "RENMETRA: Foutmelding webservice", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.ServiceNotification);
                 }
             }
             else
@@ -402,11 +398,11 @@ namespace MelneRix
                         }
                     }
                 }
-                catch (Exception ouch)
+                catch (Exception ex)
                 {
                     // No message box in production. The caller reads the message through
                     // GetErrorCount and GetError.
-                    ProcError(ouch.Message);
+                    ProcError(ex.Message);
                 }
             }
 
@@ -513,9 +509,9 @@ namespace MelneRix
                     }
                 }
             }
-            catch (System.Web.Services.Protocols.SoapException ouch)
+            catch (System.Web.Services.Protocols.SoapException ex)
             {
-                MessageBox.Show(ouch.Message + "\n \n" + ouch.InnerException, "RENMETRA: Foutmelding webservice", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.ServiceNotification);
+                MessageBox.Show(ex.Message + "\n \n" + ex.InnerException, "RENMETRA: Foutmelding webservice", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1, MessageBoxOptions.ServiceNotification);
             }
         }
 
@@ -591,9 +587,9 @@ namespace MelneRix
                 }
                 okr.registrerenTellerstand(okrRequest);
             }
-            catch (Exception ouch)
+            catch (Exception ex)
             {
-                ProcError(ouch.Message);
+                ProcError(ex.Message);
             }
         }
 
@@ -728,7 +724,7 @@ namespace MelneRix
                 // below and reported through the error list.
                 invoice.WERKOPDRACHTNUMMER = Int64.Parse(value.WorkOrderNo);
 
-                InvoiceManagerService send = new InvoiceManagerService();
+                InvoiceManagerService service = new InvoiceManagerService();
 
                 // This is set before the call because it is process-wide and must be in place when
                 // the connection is opened.
@@ -741,56 +737,56 @@ namespace MelneRix
                 {
                     proxyObject = new System.Net.WebProxy(Proxy.proxyAddress, true);
                     proxyObject.Credentials = new System.Net.NetworkCredential(Proxy.proxyUsername, Proxy.proxyPassword, Proxy.proxyDomain);
-                    send.Proxy = proxyObject;
+                    service.Proxy = proxyObject;
                 }
                 //gebruik van certificaat
                 if (UseCertificate)
                 {
-                    send.ClientCertificates.Add(System.Security.Cryptography.X509Certificates.X509Certificate.CreateFromCertFile(CertificatePath));
+                    service.ClientCertificates.Add(System.Security.Cryptography.X509Certificates.X509Certificate.CreateFromCertFile(CertificatePath));
                 }
 
                 UsernameToken Token = new UsernameToken(UserName, PassWord, PasswordOption.SendPlainText);
-                send.RequestSoapContext.Security.Tokens.Add(Token);
+                service.RequestSoapContext.Security.Tokens.Add(Token);
                 if (UseTestService)
                 {
                     // The test endpoint URL ends with a slash and the production one does not.
                     // Both are used exactly as written.
-                    send.Url = "https://services.stg.rob-net.nl/rob-ef/1.0/";
+                    service.Url = "https://services.stg.rob-net.nl/rob-ef/1.0/";
                 }
                 else
                 {
-                    send.Url = "https://services.rob-net.nl/rob-ef/1.0";
+                    service.Url = "https://services.rob-net.nl/rob-ef/1.0";
                 }
-                INVOERENFACTUURANTWOORD SendInvoice = send.createInvoiceWS(invoice);
+                INVOERENFACTUURANTWOORD answer = service.createInvoiceWS(invoice);
 
-                response.Service = SendInvoice.DIENST;
-                response.PostingDate = SendInvoice.FACTUURDATUM;
-                response.DocumentNo = SendInvoice.FACTUURNUMMER;
+                response.Service = answer.DIENST;
+                response.PostingDate = answer.FACTUURDATUM;
+                response.DocumentNo = answer.FACTUURNUMMER;
                 // .Value throws if the service left the status out. That is caught and reported
                 // like any other failure.
-                response.Status = (int)SendInvoice.FACTUURSTATUSFACTUUR.Value;
-                response.ExternalDocumentNo = SendInvoice.GERELATEERDEFACTUURNUMMER;
-                response.LeaseCompanyNo = SendInvoice.LEASEMAATSCHAPPIJNUMMER;
-                response.VendorNo = SendInvoice.LEVERANCIERSNUMMER;
-                response.Address.Name = SendInvoice.NAWLEASEMAATSCHAPPIJ.NAAMBEDRIJF;
-                response.Address.Street = SendInvoice.NAWLEASEMAATSCHAPPIJ.STRAAT;
-                response.Address.HouseNoAndAppendix = SendInvoice.NAWLEASEMAATSCHAPPIJ.HUISNUMMERENAPPENDIX;
-                response.Address.PostCode = SendInvoice.NAWLEASEMAATSCHAPPIJ.POSTCODE;
-                response.Address.City = SendInvoice.NAWLEASEMAATSCHAPPIJ.WOONPLAATS;
-                response.ReleaseNo = SendInvoice.RELEASENUMMER;
-                response.DocumentType = SendInvoice.SOORTFACTUUR;
+                response.Status = (int)answer.FACTUURSTATUSFACTUUR.Value;
+                response.ExternalDocumentNo = answer.GERELATEERDEFACTUURNUMMER;
+                response.LeaseCompanyNo = answer.LEASEMAATSCHAPPIJNUMMER;
+                response.VendorNo = answer.LEVERANCIERSNUMMER;
+                response.Address.Name = answer.NAWLEASEMAATSCHAPPIJ.NAAMBEDRIJF;
+                response.Address.Street = answer.NAWLEASEMAATSCHAPPIJ.STRAAT;
+                response.Address.HouseNoAndAppendix = answer.NAWLEASEMAATSCHAPPIJ.HUISNUMMERENAPPENDIX;
+                response.Address.PostCode = answer.NAWLEASEMAATSCHAPPIJ.POSTCODE;
+                response.Address.City = answer.NAWLEASEMAATSCHAPPIJ.WOONPLAATS;
+                response.ReleaseNo = answer.RELEASENUMMER;
+                response.DocumentType = answer.SOORTFACTUUR;
                 // Only the totals excluding and including VAT come back. The per-rate VAT lines
                 // are not mapped to the response.
-                response.TotalVATAmount = (float)SendInvoice.TOTAALBEDRAGBTW;
-                response.TotalAmountExclVAT = (float)SendInvoice.TOTAALBEDRAGFACTUUREXBTW;
-                response.VersionNo = SendInvoice.VERSIENUMMER;
-                response.WorkOrderNo = SendInvoice.WERKOPDRACHTNUMMER.ToString();
+                response.TotalVATAmount = (float)answer.TOTAALBEDRAGBTW;
+                response.TotalAmountExclVAT = (float)answer.TOTAALBEDRAGFACTUUREXBTW;
+                response.VersionNo = answer.VERSIENUMMER;
+                response.WorkOrderNo = answer.WERKOPDRACHTNUMMER.ToString();
 
                 return response;
             }
-            catch (Exception ouch)
+            catch (Exception ex)
             {
-                ProcError(ouch.Message);
+                ProcError(ex.Message);
                 return response;
             }
         }
