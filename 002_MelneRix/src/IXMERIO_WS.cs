@@ -168,7 +168,7 @@ namespace MelneRix
 				if (responseData.Voertuigscan.Typekeuringgegevens != null && responseData.Voertuigscan.Typekeuringgegevens.Certificeringgegevens != null)
 					{
 					myresult.registratiecertificaat =
-						Convert.ToString(responseData.Voertuigscan.Typekeuringgegevens.Certificeringgegevens.Certificering);
+						responseData.Voertuigscan.Typekeuringgegevens.Certificeringgegevens.Certificering;
 					}
 
 				if (responseData.Voertuigscan.Typegegevens != null && responseData.Voertuigscan.Typegegevens.TechnischeSpecificatie != null)

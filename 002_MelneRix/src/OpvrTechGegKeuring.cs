@@ -135,18 +135,17 @@ namespace MelneRix
                     tResponse.rdwmelding = responseData.RDWMelding;
                 }
                 tResponse.chassisnummer = responseData.Chassisnummer;
-                tResponse.eegvoertuigcategorietoevoeging = Convert.ToString(responseData.EegVoertuigCategorieToevoeging);
+                tResponse.eegvoertuigcategorietoevoeging = responseData.EegVoertuigCategorieToevoeging;
                 tResponse.merkrdw = responseData.MerkRDW;
                 tResponse.plaatschassisnummeromschrijving = responseData.PlaatsChassisnummerOmschrijving;
                 tResponse.typebeschrijving = responseData.TypeBeschrijving;
                 tResponse.vervaldatumkeuring = Convert.ToString(responseData.VervaldatumKeuring);
-                tResponse.voertuigsoortrdw = Convert.ToString(responseData.VoertuigsoortRDW);
+                tResponse.voertuigsoortrdw = responseData.VoertuigsoortRDW;
                 tResponse.meldcode = responseData.Meldcode;
                 if (responseData.BrandstofGegevens != null)
                 {
-                    opvragenTechnischeGegevensTbvKeuringsinstantieAntwBrandstof bst = new opvragenTechnischeGegevensTbvKeuringsinstantieAntwBrandstof();
                     // Only the first fuel entry is used; any further entries are ignored.
-                    bst = responseData.BrandstofGegevens[0];
+                    opvragenTechnischeGegevensTbvKeuringsinstantieAntwBrandstof bst = responseData.BrandstofGegevens[0];
                     tResponse.brandstofcode = Convert.ToString(bst.Brandstofcode);
                     tResponse.geluidsniveau = bst.Geluidsniveau;
                     tResponse.toerentalgeluidsniveau = bst.ToerentalGeluidsniveau;

@@ -225,8 +225,7 @@ namespace MelneRix
             // With no defects, VoertuigGebreken stays null and the element is left out of the XML.
             if (NewVoertuigGebrekList.Count > 0)
             {
-                VoertuigGebreken VoertuiggebrekData = new VoertuigGebreken();
-                APKAfkeuringData.VoertuigGebreken = VoertuiggebrekData;
+                APKAfkeuringData.VoertuigGebreken = new VoertuigGebreken();
 
                 APKAfkeuringData.VoertuigGebreken.VoertuigGebrek = new VoertuigGebrek[50];
                 APKAfkeuringData.VoertuigGebreken.VoertuigGebrek = NewVoertuigGebrekList.ToArray();
@@ -316,21 +315,21 @@ namespace MelneRix
                 APKAfkeurResponse.rDCNummer = webresp.RDCNummer;
                 APKAfkeurResponse.vervaldatumKeuring = Convert.ToString(webresp.VervaldatumKeuring);
                 APKAfkeurResponse.transactiecodeErkenning = webresp.TransactiecodeErkenning;
-                APKAfkeurResponse.kilometerstand = Convert.ToString(webresp.Tellerstand);
+                APKAfkeurResponse.kilometerstand = webresp.Tellerstand;
                 APKAfkeurResponse.pasnummerKeurmeester = webresp.PasnummerKeurmeester;
                 APKAfkeurResponse.pincodeKeurmeester = webresp.PincodeKeurmeester;
                 APKAfkeurResponse.rdwMelding = webresp.RDWMelding;
                 APKAfkeurResponse.StatusCusumKeurmeester = Convert.ToString(webresp.StatusCusumKeurmeester);
 
             }
-            catch (Exception hirey)
+            catch (Exception ex)
             {
                 // The caller can tell a failure only from rdwMelding, since the other fields stay
                 // null. Only one level of inner exception is appended.
-                APKAfkeurResponse.rdwMelding = hirey.Message;
-                if (hirey.InnerException != null)
+                APKAfkeurResponse.rdwMelding = ex.Message;
+                if (ex.InnerException != null)
                 {
-                    APKAfkeurResponse.rdwMelding = APKAfkeurResponse.rdwMelding + Environment.NewLine + hirey.InnerException.Message;
+                    APKAfkeurResponse.rdwMelding = APKAfkeurResponse.rdwMelding + Environment.NewLine + ex.InnerException.Message;
                 }
             }
             return APKAfkeurResponse;

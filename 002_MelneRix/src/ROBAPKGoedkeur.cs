@@ -164,8 +164,7 @@ namespace MelneRix
             // With no defects, the VoertuigGebreken element is left out of the request.
             if (NewVoertuigGebrekList.Count > 0)
             {
-                VoertuigGebreken VoertuiggebrekData = new VoertuigGebreken();
-                APKGoedkeuringData.VoertuigGebreken = VoertuiggebrekData;
+                APKGoedkeuringData.VoertuigGebreken = new VoertuigGebreken();
 
                 APKGoedkeuringData.VoertuigGebreken.VoertuigGebrek = new VoertuigGebrek[50];
                 APKGoedkeuringData.VoertuigGebreken.VoertuigGebrek = NewVoertuigGebrekList.ToArray();
@@ -236,7 +235,7 @@ namespace MelneRix
                 // response.
                 APKgoedkeurRespone.vervaldatumKeuring = webresp.VervaldatumKeuring;
                 APKgoedkeurRespone.transactiecodeErkenning = webresp.TransactiecodeErkenning;
-                APKgoedkeurRespone.kilometerstand = Convert.ToString(webresp.Tellerstand);
+                APKgoedkeurRespone.kilometerstand = webresp.Tellerstand;
                 APKgoedkeurRespone.EindeQuarantaineTijd = Convert.ToString(webresp.EindeQuarantaineTijd);
                 APKgoedkeurRespone.pasnummerKeurmeester = webresp.PasnummerKeurmeester;
                 APKgoedkeurRespone.pincodeKeurmeester = webresp.PincodeKeurmeester;
@@ -247,13 +246,13 @@ namespace MelneRix
                 APKgoedkeurRespone.StatusCusumKeurmeesterSpec = webresp.StatusCusumKeurmeesterSpecified;
 
             }
-            catch (Exception hirey)
+            catch (Exception ex)
             {
                 // Only the top exception and one inner message are kept for the caller.
-                APKgoedkeurRespone.rdwMelding = hirey.Message;
-                if (hirey.InnerException != null)
+                APKgoedkeurRespone.rdwMelding = ex.Message;
+                if (ex.InnerException != null)
                 {
-                    APKgoedkeurRespone.rdwMelding = APKgoedkeurRespone.rdwMelding + Environment.NewLine + hirey.InnerException.Message;
+                    APKgoedkeurRespone.rdwMelding = APKgoedkeurRespone.rdwMelding + Environment.NewLine + ex.InnerException.Message;
                 }
             }
             return APKgoedkeurRespone;

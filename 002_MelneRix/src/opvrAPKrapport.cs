@@ -101,9 +101,7 @@ namespace MelneRix
                 response.MeldingTijd = webresp.MeldingstijdKeuringsinstantie;
                 response.APKrapport = webresp.APKrapport;
                 // -- Decode 
-                byte[] x = Convert.FromBase64String(response.APKrapport);
-                DateTime MyDateTime = DateTime.Now;
-                string sDate = MyDateTime.GetDateTimeFormats('d')[0];
+                byte[] pdf = Convert.FromBase64String(response.APKrapport);
 
                 // PathPDFfile is joined to the rest without a separator, so it must end in a
                 // backslash. Example: C:\pdf\ + AB12CD + _ + 7 + .pdf gives C:\pdf\AB12CD_7.pdf.
@@ -115,7 +113,7 @@ namespace MelneRix
                     File.Delete(fullName);
                 }
                 using (BinaryWriter write = new BinaryWriter(new FileStream(fullName, FileMode.CreateNew)))
-                    write.Write(x, 0, x.Length);
+                    write.Write(pdf, 0, pdf.Length);
 
                 // The PDF is opened with the default viewer for .pdf files on this system.
                 System.Diagnostics.Process.Start(fullName);
