@@ -3,8 +3,8 @@ namespace MelneRix
 	using System.Runtime.InteropServices;
 
 	/// <summary>
-	/// Unlike the other interfaces here, this one carries no ComVisible attribute, so its exposure
-	/// follows the assembly-level default.
+	/// This interface carries no ComVisible attribute, so its exposure follows the assembly-level
+	/// default.
 	/// </summary>
 	[GuidAttribute("3962EE4C-8D55-49cc-9C85-08B3A60A5E52")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]

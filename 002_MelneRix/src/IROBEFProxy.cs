@@ -8,11 +8,11 @@ namespace MelneRix
     /// </summary>
     /// <example>
     /// foo = new  RENMETRA.RENMETRAProxy();
-    /// foo.proxyAddress = "http://proxy.example";.
-    /// foo.proxyUsername = "username";.
-    /// foo.proxyPassword   =  "password";.
-    /// foo.proxyDomain   = "DomainProxy";.
-    /// foo.useProxy   = true;.
+    /// foo.proxyAddress = "http://proxy.example";
+    /// foo.proxyUsername = "username";
+    /// foo.proxyPassword   =  "password";
+    /// foo.proxyDomain   = "DomainProxy";
+    /// foo.useProxy   = true;
     /// </example>
     [ComVisible(true)]
     [Guid("027C8CF9-A50E-4c34-BDBF-BF855E1B4C1C")]

@@ -10,10 +10,6 @@ namespace MelneRix
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ITechnContrResponse
     {
-        /// <summary>
-        /// The control points array is exposed as interface references, so each element is read
-        /// through ITechnContrPunten.
-        /// </summary>
         [DispId(1000)]
         string KINummer { get; set; }
 
@@ -24,8 +20,9 @@ namespace MelneRix
         string RDWMelding { get; set; }
 
         /// <summary>
-        /// An array property crosses IDispatch as a SAFEARRAY; script callers may prefer the
-        /// DefectCount and GetDefectCode accessors on IROBEFInterface.
+        /// The control points array is exposed as interface references, so each element is read
+        /// through ITechnContrPunten. An array property crosses IDispatch as a SAFEARRAY; script
+        /// callers may prefer the DefectCount and GetDefectCode accessors on IROBEFInterface.
         /// </summary>
         [DispId(1003)]
         ITechnContrPunten[] TechnischeControlePunten { get; set; }
