@@ -29,7 +29,4 @@ namespace MelneRix.CreateInvoice {
         
         AFGEKEURD,
     }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1586.0")]
-    public delegate void createInvoiceWSCompletedEventHandler(object sender, createInvoiceWSCompletedEventArgs e);
 }

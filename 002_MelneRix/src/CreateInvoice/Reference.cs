@@ -102,6 +102,9 @@ namespace MelneRix.CreateInvoice {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1586.0")]
+    public delegate void createInvoiceWSCompletedEventHandler(object sender, createInvoiceWSCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.1586.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class createInvoiceWSCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
