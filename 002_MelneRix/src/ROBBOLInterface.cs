@@ -61,12 +61,12 @@ namespace MelneRix
         {
             try
             {
-                var mycls = new opvragenActiviteiten();
+                var request = new opvragenActiviteiten();
 
                 // Convert.ToUInt32 throws on negative or non-numeric input. That ends in the catch
                 // and returns null.
-                mycls.Gebruiker = Convert.ToUInt32(NAVvalue.Gebruiker);
-                mycls.VolgNummer = Convert.ToUInt32(NAVvalue.Volgnummer);
+                request.Gebruiker = Convert.ToUInt32(NAVvalue.Gebruiker);
+                request.VolgNummer = Convert.ToUInt32(NAVvalue.Volgnummer);
 
                 var bol = new BOL();
                 System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
@@ -82,7 +82,7 @@ namespace MelneRix
                 {
                     bol.Url = "https://services.rob-net.nl/rob/1.0";
                 }
-                return bol.opvragenActiviteiten(mycls);
+                return bol.opvragenActiviteiten(request);
             }
             catch (Exception ex)
             {
@@ -104,10 +104,10 @@ namespace MelneRix
         {
             try
             {
-                var mycls = new opvragenTabelwaarden();
+                var request = new opvragenTabelwaarden();
                 var response = new opvragenTabelwaardenAntw();
-                mycls.Gebruiker = Convert.ToUInt32(NAVvalue.Gebruiker);
-                mycls.VolgNummer = Convert.ToUInt32(NAVvalue.Volgnummer);
+                request.Gebruiker = Convert.ToUInt32(NAVvalue.Gebruiker);
+                request.VolgNummer = Convert.ToUInt32(NAVvalue.Volgnummer);
 
                 var bol = new BOL();
 
@@ -126,7 +126,7 @@ namespace MelneRix
                 {
                     bol.Url = "https://services.rob-net.nl/rob/1.0";
                 }
-                response = bol.opvragenTabelwaarden(mycls);
+                response = bol.opvragenTabelwaarden(request);
 
                 return true ;
             }
@@ -147,13 +147,13 @@ namespace MelneRix
 		{
 		    // The response object is created before the try so that a failure still returns it,
 		    // with whatever fields were filled before the exception, never null.
-		    var v = new ROBBOLOpvrContrNAVResponse ();
+		    var NavResponse = new ROBBOLOpvrContrNAVResponse ();
 		    BandList.Clear();
 		    try
 		    {
-		        var mc = new opvragenContract();
-                mc.Gebruiker = Convert.ToUInt32(NAVvalue.Gebruiker);
-                mc.Kenteken = NAVvalue.Kenteken;
+		        var request = new opvragenContract();
+                request.Gebruiker = Convert.ToUInt32(NAVvalue.Gebruiker);
+                request.Kenteken = NAVvalue.Kenteken;
 
                 var bol = new BOL();
                 System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
@@ -169,64 +169,64 @@ namespace MelneRix
                     bol.Url = "https://services.rob-net.nl/rob/1.0";
                 }
 
-                var response = bol.opvragenContract(mc);
+                var response = bol.opvragenContract(request);
 
                 // response.Contract is read without a null check. If it is missing, the resulting
-                // exception is caught, shown, and the partly filled v is returned.
-                v.AllSeasonVerplicht = response.Contract.AllSeasonVerplicht ;
-                v.AllSeasonVerplichtSpecified = response.Contract.AllSeasonVerplichtSpecified;
-                v.BandenAanvraagToegestaan = response.Contract.BandenAanvraagToegestaan ;
-                v.BandenAanvraagToegestaanSpec = response.Contract.BandenAanvraagToegestaanSpecified;
-                v.BandenInLeaseContract = response.Contract.BandenInLeaseContract ;
-                v.BandenInLeaseContractSpecified  = response.Contract.BandenInLeaseContractSpecified ;
-                v.BandenVoertuigSoort = Convert.ToString(response.Contract.BandenVoertuigSoort);
-                v.BandenWisselAanvraagToegestaan = response.Contract.BandenWisselAanvraagToegestaan ;
-                v.BandenWisselAanvrToegSpecified = response.Contract.BandenWisselAanvraagToegestaanSpecified ;
-                v.BrandstofCode = response.Contract.BrandstofCode ;
-                v.BrengKostenToestaan = response.Contract.BrengKostenToestaan ;
-                v.BrengKostenToestaanSpecified = response.Contract.BrengKostenToestaanSpecified ;
-                v.CodeLaatsteOnderhoudsBeurt = response.Contract.CodeLaatsteOnderhoudsBeurt ;
-                v.CodeSubLeasemaatschappij = response.Contract.CodeSubLeasemaatschappij ;
-                v.DatumEindeContract = response.Contract.DatumEindeContract ;
-                v.DatumLaatsteOnderhoudsBeurt = response.Contract.DatumLaatsteOnderhoudsBeurt ;
-                v.DatumVolgendeAPK = response.Contract.DatumVolgendeAPK ;
-                v.DatumVolgendeAPKSpecified = response.Contract.DatumVolgendeAPKSpecified ;
-                v.EersteUitgifteDatum = response.Contract.EersteUitgifteDatum ;
-                v.GebruikteBandenToestaan = response.Contract.GebruikteBandenToestaan ;
-                v.GebruikteBandenToestSpecified = response.Contract.GebruikteBandenToestaanSpecified ;
-                v.HaalKostenToestaan = response.Contract.HaalKostenToestaan ;
-                v.HaalKostenToestaanSpecified = response.Contract.HaalKostenToestaanSpecified ;
-                v.HandlingAftankKostenToestaan = response.Contract.HandlingAftankKostenToestaan ;
-                v.HandlingAftankKostToestSpec = response.Contract.HandlingAftankKostenToestaanSpecified ;
-                v.HuidigBandenCategorie = Convert.ToString(response.Contract.HuidigBandenCategorie);
-                v.HuidigBandenCatSpecified = response.Contract.HuidigBandenCategorieSpecified ;
-                v.HuidigBandSeizoensIndi = Convert.ToString(response.Contract.HuidigBandSeizoensIndi);
-                v.HuidigBandSeizoensIndiSpec = response.Contract.HuidigBandSeizoensIndiSpecified ;
-                v.HuurKlasse = response.Contract.HuurKlasse ;
-                v.InformatieLeaseContract = response.Contract.InformatieLeaseContract ;
-                v.Kenteken = response.Contract.Kenteken ;
-                v.KilometersEindeLeaseContract = Convert.ToString(response.Contract.KilometersEindeLeaseContract);
-                v.MaxAantalWinterbanden = Convert.ToString(response.Contract.MaxAantalWinterbanden);
-                v.Merk = response.Contract.Merk ;
-                v.Model = response.Contract.Model ;
-                v.NaamLeasemaatschappij = response.Contract.NaamLeasemaatschappij ;
-                v.NummerLeasemaatschappij = Convert.ToString(response.Contract.NummerLeasemaatschappij);
-                v.ObjectOmschrijving = response.Contract.ObjectOmschrijving ;
-                v.ObjectType = response.Contract.ObjectType ;
-                v.OnderhoudInLeaseContractToeg = response.Contract.OnderhoudInLeaseContractToegestaan ;
-                v.OnderhoudInLeaseContrToegSpec = response.Contract.OnderhoudInLeaseContractToegestaanSpecified ;
-                v.OpmerkingenBetreffendeVV = response.Contract.OpmerkingenBetreffendeVervangendVervoer ;
-                v.ROFBandenVerplicht = response.Contract.ROFBandenVerplicht ;
-                v.ROFBandenVerplichtSpecified = response.Contract.ROFBandenVerplichtSpecified ;
-                v.StikstofToestaan = response.Contract.StikstofToestaan ;
-                v.StikstofToestaanSpecified = response.Contract.StikstofToestaanSpecified ;
-                v.UurtariefHoog = Convert.ToString(response.Contract.UurtariefHoog);
-                v.UurtariefLaag = Convert.ToString(response.Contract.UurtariefLaag);
-                v.UurtariefStandaard = Convert.ToString(response.Contract.UurtariefStandaard);
-                v.VVToegestaan = response.Contract.VervangendVervoerToegestaan ;
-                v.VVToegestaanSpecified = response.Contract.VervangendVervoerToegestaanSpecified ;
-                v.WinterbandenInContract = response.Contract.WinterbandenInContract ;
-                v.WinterbandenInContractSpec = response.Contract.WinterbandenInContractSpecified ;
+                // exception is caught, shown, and the partly filled NavResponse is returned.
+                NavResponse.AllSeasonVerplicht = response.Contract.AllSeasonVerplicht ;
+                NavResponse.AllSeasonVerplichtSpecified = response.Contract.AllSeasonVerplichtSpecified;
+                NavResponse.BandenAanvraagToegestaan = response.Contract.BandenAanvraagToegestaan ;
+                NavResponse.BandenAanvraagToegestaanSpec = response.Contract.BandenAanvraagToegestaanSpecified;
+                NavResponse.BandenInLeaseContract = response.Contract.BandenInLeaseContract ;
+                NavResponse.BandenInLeaseContractSpecified  = response.Contract.BandenInLeaseContractSpecified ;
+                NavResponse.BandenVoertuigSoort = Convert.ToString(response.Contract.BandenVoertuigSoort);
+                NavResponse.BandenWisselAanvraagToegestaan = response.Contract.BandenWisselAanvraagToegestaan ;
+                NavResponse.BandenWisselAanvrToegSpecified = response.Contract.BandenWisselAanvraagToegestaanSpecified ;
+                NavResponse.BrandstofCode = response.Contract.BrandstofCode ;
+                NavResponse.BrengKostenToestaan = response.Contract.BrengKostenToestaan ;
+                NavResponse.BrengKostenToestaanSpecified = response.Contract.BrengKostenToestaanSpecified ;
+                NavResponse.CodeLaatsteOnderhoudsBeurt = response.Contract.CodeLaatsteOnderhoudsBeurt ;
+                NavResponse.CodeSubLeasemaatschappij = response.Contract.CodeSubLeasemaatschappij ;
+                NavResponse.DatumEindeContract = response.Contract.DatumEindeContract ;
+                NavResponse.DatumLaatsteOnderhoudsBeurt = response.Contract.DatumLaatsteOnderhoudsBeurt ;
+                NavResponse.DatumVolgendeAPK = response.Contract.DatumVolgendeAPK ;
+                NavResponse.DatumVolgendeAPKSpecified = response.Contract.DatumVolgendeAPKSpecified ;
+                NavResponse.EersteUitgifteDatum = response.Contract.EersteUitgifteDatum ;
+                NavResponse.GebruikteBandenToestaan = response.Contract.GebruikteBandenToestaan ;
+                NavResponse.GebruikteBandenToestSpecified = response.Contract.GebruikteBandenToestaanSpecified ;
+                NavResponse.HaalKostenToestaan = response.Contract.HaalKostenToestaan ;
+                NavResponse.HaalKostenToestaanSpecified = response.Contract.HaalKostenToestaanSpecified ;
+                NavResponse.HandlingAftankKostenToestaan = response.Contract.HandlingAftankKostenToestaan ;
+                NavResponse.HandlingAftankKostToestSpec = response.Contract.HandlingAftankKostenToestaanSpecified ;
+                NavResponse.HuidigBandenCategorie = Convert.ToString(response.Contract.HuidigBandenCategorie);
+                NavResponse.HuidigBandenCatSpecified = response.Contract.HuidigBandenCategorieSpecified ;
+                NavResponse.HuidigBandSeizoensIndi = Convert.ToString(response.Contract.HuidigBandSeizoensIndi);
+                NavResponse.HuidigBandSeizoensIndiSpec = response.Contract.HuidigBandSeizoensIndiSpecified ;
+                NavResponse.HuurKlasse = response.Contract.HuurKlasse ;
+                NavResponse.InformatieLeaseContract = response.Contract.InformatieLeaseContract ;
+                NavResponse.Kenteken = response.Contract.Kenteken ;
+                NavResponse.KilometersEindeLeaseContract = Convert.ToString(response.Contract.KilometersEindeLeaseContract);
+                NavResponse.MaxAantalWinterbanden = Convert.ToString(response.Contract.MaxAantalWinterbanden);
+                NavResponse.Merk = response.Contract.Merk ;
+                NavResponse.Model = response.Contract.Model ;
+                NavResponse.NaamLeasemaatschappij = response.Contract.NaamLeasemaatschappij ;
+                NavResponse.NummerLeasemaatschappij = Convert.ToString(response.Contract.NummerLeasemaatschappij);
+                NavResponse.ObjectOmschrijving = response.Contract.ObjectOmschrijving ;
+                NavResponse.ObjectType = response.Contract.ObjectType ;
+                NavResponse.OnderhoudInLeaseContractToeg = response.Contract.OnderhoudInLeaseContractToegestaan ;
+                NavResponse.OnderhoudInLeaseContrToegSpec = response.Contract.OnderhoudInLeaseContractToegestaanSpecified ;
+                NavResponse.OpmerkingenBetreffendeVV = response.Contract.OpmerkingenBetreffendeVervangendVervoer ;
+                NavResponse.ROFBandenVerplicht = response.Contract.ROFBandenVerplicht ;
+                NavResponse.ROFBandenVerplichtSpecified = response.Contract.ROFBandenVerplichtSpecified ;
+                NavResponse.StikstofToestaan = response.Contract.StikstofToestaan ;
+                NavResponse.StikstofToestaanSpecified = response.Contract.StikstofToestaanSpecified ;
+                NavResponse.UurtariefHoog = Convert.ToString(response.Contract.UurtariefHoog);
+                NavResponse.UurtariefLaag = Convert.ToString(response.Contract.UurtariefLaag);
+                NavResponse.UurtariefStandaard = Convert.ToString(response.Contract.UurtariefStandaard);
+                NavResponse.VVToegestaan = response.Contract.VervangendVervoerToegestaan ;
+                NavResponse.VVToegestaanSpecified = response.Contract.VervangendVervoerToegestaanSpecified ;
+                NavResponse.WinterbandenInContract = response.Contract.WinterbandenInContract ;
+                NavResponse.WinterbandenInContractSpec = response.Contract.WinterbandenInContractSpecified ;
 
                 // Tyres from the contract go into BandList, which each call clears first. Read them
                 // with GetBandenCount and GetBanden.
@@ -235,32 +235,32 @@ namespace MelneRix
                    
                     foreach(var result in response.Band)
                     {
-                        var vbl = new ROBBOLContrBandAntwNAV();
-		                vbl.As                      = Convert.ToString(result.As) ;
-		                vbl.BACCode                 = result.BACCode ;
-		                vbl.BandBreedte             = Convert.ToString(result.BandBreedte) ;
-		                vbl.BandenCategorie         = Convert.ToString(result.BandenCategorie) ;
-		                vbl.BandMerkCode            = result.BandMerkCode ;
-		                vbl.BandSeizoensIndi        = Convert.ToString(result.BandSeizoensIndi) ;
-		                vbl.EANCode                 = result.EANCode ;
-		                vbl.LoadIndex               = Convert.ToString(result.LoadIndex) ;
-		                vbl.LoadIndexSpecified      = result.LoadIndexSpecified ;
-		                vbl.ModelTypeProfielAanduiding = result.ModelTypeProfielAanduiding ;
-		                vbl.SnelheidsIndicatieBand  = result.SnelheidsIndicatieBand ;
-		                vbl.TypeVolgnummer          = Convert.ToString(result.TypeVolgnummer) ;
-		                vbl.VelgDiameter            = Convert.ToString(result.VelgDiameter) ;
-		                vbl.VerhoudingBreedteHoogte = Convert.ToString(result.VerhoudingBreedteHoogte) ;
+                        var tyre = new ROBBOLContrBandAntwNAV();
+		                tyre.As                      = Convert.ToString(result.As) ;
+		                tyre.BACCode                 = result.BACCode ;
+		                tyre.BandBreedte             = Convert.ToString(result.BandBreedte) ;
+		                tyre.BandenCategorie         = Convert.ToString(result.BandenCategorie) ;
+		                tyre.BandMerkCode            = result.BandMerkCode ;
+		                tyre.BandSeizoensIndi        = Convert.ToString(result.BandSeizoensIndi) ;
+		                tyre.EANCode                 = result.EANCode ;
+		                tyre.LoadIndex               = Convert.ToString(result.LoadIndex) ;
+		                tyre.LoadIndexSpecified      = result.LoadIndexSpecified ;
+		                tyre.ModelTypeProfielAanduiding = result.ModelTypeProfielAanduiding ;
+		                tyre.SnelheidsIndicatieBand  = result.SnelheidsIndicatieBand ;
+		                tyre.TypeVolgnummer          = Convert.ToString(result.TypeVolgnummer) ;
+		                tyre.VelgDiameter            = Convert.ToString(result.VelgDiameter) ;
+		                tyre.VerhoudingBreedteHoogte = Convert.ToString(result.VerhoudingBreedteHoogte) ;
 
-                        BandList.Add(vbl);
+                        BandList.Add(tyre);
                     }
                 }
-                return v;
+                return NavResponse;
             }
 
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "ROBBOL Webservice melding");
-                return v;
+                return NavResponse;
             }
 		}
 		
